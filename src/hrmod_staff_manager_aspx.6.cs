@@ -1,0 +1,966 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Data.OleDb;
+using System.Security.Cryptography;
+using DravanoDataAccess;
+using System.Net.Mail;
+
+namespace ASP
+{
+public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler
+{
+    #region Transfer
+    /// <summary>
+    /// Builds the hidden Staff Appointment Entry pop-up. Nothing inside it reaches the browser
+    /// until server code sets Visible to true on a postback.
+    /// </summary>
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_Addapt()
+{
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	// The control is stored in the page field before it is configured, so page code holding
+	// div_Addapt and the returned control are the same object.
+	this.div_Addapt = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.div_Addapt;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "div_Addapt";
+	// A control with Visible false renders no HTML at all. Showing this pop-up therefore always
+	// needs a server round trip, not client script.
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: absolute; width: 100%; z-index: 1000; height: 1000em;");
+	
+	// Children are rendered in the order they are added to the parser. The literal markup and the
+	// controls below must stay interleaved in this order, or the header and layout tags will wrap
+	// the wrong controls.
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	// The close button is added before the header span and the centered body, so it renders first
+	// inside the pop-up.
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton8();
+
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Staff Appointment Entry</span>
+                <center>
+                    "));
+	
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3 = this.__BuildControlDiv7();
+
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                </center>
+            "));
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Close button of the Transfer pop-up. Its click posts back to ImageButton1_Click.
+/// </summary>
+private System.Web.UI.WebControls.ImageButton __BuildControlImageButton1() {
+	System.Web.UI.WebControls.ImageButton __ctrl;
+	
+	this.ImageButton1 = new System.Web.UI.WebControls.ImageButton();
+	
+	__ctrl = this.ImageButton1;
+	
+	// The skin is applied before any property is set, so every explicit setting below overrides
+	// what the skin supplies.
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ImageButton1";
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ImageUrl = "../images/close.png";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 39px; margin-left: 395px;");
+	__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton1_Click);
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_transdate() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_transdate = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_transdate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_transdate";
+	__ctrl.Text = "Transfer Date";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                            font-family: book antiqua; font-size: medium; margin-left: 33px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Transfer date field. AutoPostBack means every committed change, including a pick from the
+/// calendar, posts back to txt_transdate_Change.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_transdate() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_transdate = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_transdate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_transdate";
+	__ctrl.AutoPostBack = true;
+	__ctrl.CssClass = "textbox txtheight1";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua;\r\n                            font-size: medium; margin-left: 30px;");
+	__ctrl.TextChanged += new System.EventHandler(this.txt_transdate_Change);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Calendar pop-up attached to the transfer date box. TargetControlID is matched by ID, so renaming
+/// txt_transdate without updating this value detaches the calendar.
+/// </summary>
+private AjaxControlToolkit.CalendarExtender __BuildControlcaldatestart() {
+	AjaxControlToolkit.CalendarExtender __ctrl;
+	
+	this.caldatestart = new AjaxControlToolkit.CalendarExtender();
+	
+	__ctrl = this.caldatestart;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "caldatestart";
+	__ctrl.TargetControlID = "txt_transdate";
+	// The calendar writes dates as day/month/year, for example 05/03/2024 for 5 March. Server code
+	// that parses txt_transdate has to read this same order.
+	__ctrl.Format = "dd/MM/yyyy";
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Toggle for issuing a new staff code with the transfer. AutoPostBack sends each check or uncheck
+/// to cb_scode_OnCheckedChanged at once.
+/// </summary>
+private System.Web.UI.WebControls.CheckBox __BuildControlcb_scode() {
+	System.Web.UI.WebControls.CheckBox __ctrl;
+	
+	this.cb_scode = new System.Web.UI.WebControls.CheckBox();
+	
+	__ctrl = this.cb_scode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "cb_scode";
+	__ctrl.AutoPostBack = true;
+	__ctrl.Text = "New StaffCode";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua;\r\n                            font-size: medium; margin-left: 80px;");
+	__ctrl.CheckedChanged += new System.EventHandler(this.cb_scode_OnCheckedChanged);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Entry box for the new staff code. It starts hidden and posts back to
+/// txt_transscode_OnTextChanged on each committed change.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_transscode() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_transscode = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_transscode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_transscode";
+	// MaxLength is only rendered as an HTML maxlength attribute, which limits typing in the
+	// browser. It does not check the value on the server.
+	__ctrl.MaxLength = 15;
+	__ctrl.AutoPostBack = true;
+	// Because it starts hidden, this box is not rendered until server code makes it visible.
+	__ctrl.Visible = false;
+	__ctrl.CssClass = "textbox txtheight1";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px;\r\n                            width: 150px;");
+	__ctrl.TextChanged += new System.EventHandler(this.txt_transscode_OnTextChanged);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Red error line for the date and staff code row. It starts hidden with empty text.
+/// </summary>
+private System.Web.UI.WebControls.Label __BuildControllbl_trerr() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_trerr = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_trerr;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_trerr";
+	__ctrl.Text = "";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                            font-family: book antiqua; font-size: medium; margin-left: 0px; color: Red;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Green message line for the same row. It sits next to lbl_trerr and also starts hidden.
+/// </summary>
+private System.Web.UI.WebControls.Label __BuildControllbl_tralert() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_tralert = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_tralert;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_tralert";
+	__ctrl.Text = "";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                            font-family: book antiqua; font-size: medium; margin-left: 0px; color: Green;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_staffcode() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_staffcode = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_staffcode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_staffcode";
+	__ctrl.Text = "Staff Code";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Shows the staff code of the person being transferred.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfcodetrans() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfcodetrans = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfcodetrans;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfcodetrans";
+	__ctrl.CssClass = "textbox txtheight1";
+	// A ReadOnly TextBox ignores posted values on postback and keeps the value set on the server.
+	// An edit made in the browser never reaches the server.
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_staffname() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_staffname = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_staffname;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_staffname";
+	__ctrl.Text = "Staff Name";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff name shown for the transfer. It is ReadOnly, so only server code sets its value.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfnametrans() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfnametrans = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfnametrans;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfnametrans";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_fcollege() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_fcollege = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_fcollege;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_fcollege";
+	__ctrl.Text = "From College";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Current college of the staff member. It is read-only and uses the shaded background shared by
+/// all the "From" fields.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_fcollege() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_fcollege = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_fcollege;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_fcollege";
+	__ctrl.ReadOnly = true;
+	__ctrl.CssClass = "textbox txtheight5";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; background-color: #99ccdd; width: 200px; font-family: book antiqua;\r\n                                        font-size: medium;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_tocollege() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_tocollege = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_tocollege;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_tocollege";
+	__ctrl.Text = "To College";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Target college list. AutoPostBack sends each selection to ddl_tocollege_onchange.
+/// </summary>
+private System.Web.UI.WebControls.DropDownList __BuildControlddl_tocollege() {
+	System.Web.UI.WebControls.DropDownList __ctrl;
+	
+	this.ddl_tocollege = new System.Web.UI.WebControls.DropDownList();
+	
+	__ctrl = this.ddl_tocollege;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ddl_tocollege";
+	__ctrl.CssClass = "textbox txtheight3";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 250px;");
+	__ctrl.AutoPostBack = true;
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+	
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Position", "Bottom");
+	__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_tocollege_onchange);
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_from() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_from = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_from;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_from";
+	__ctrl.Text = "From Department";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Current department of the staff member. It is read-only like the other "From" fields.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_fdept() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_fdept = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_fdept;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_fdept";
+	__ctrl.ReadOnly = true;
+	__ctrl.CssClass = "textbox txtheight5";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; width: 200px; font-family: book antiqua; font-size: medium;\r\n                                        background-color: #99ccdd;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_tdept() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_tdept = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_tdept;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_tdept";
+	__ctrl.Text = "To Department";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Target department list. Each selection posts back to ddl_tdept_change.
+/// </summary>
+private System.Web.UI.WebControls.DropDownList __BuildControlddl_tdept() {
+	System.Web.UI.WebControls.DropDownList __ctrl;
+	
+	this.ddl_tdept = new System.Web.UI.WebControls.DropDownList();
+	
+	__ctrl = this.ddl_tdept;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ddl_tdept";
+	__ctrl.CssClass = "textbox txtheight3";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px;\r\n                                        width: 250px;");
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+	
+	__ctrl.AutoPostBack = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Position", "Bottom");
+	__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_tdept_change);
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_fdesig() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_fdesig = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_fdesig;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_fdesig";
+	__ctrl.Text = "From Designation";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Current designation of the staff member. It is read-only.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_fdesig() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_fdesig = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_fdesig;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_fdesig";
+	__ctrl.ReadOnly = true;
+	__ctrl.CssClass = "textbox txtheight5";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; background-color: #99ccdd; width: 200px; font-family: book antiqua;\r\n                                        font-size: medium;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_tdesig() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_tdesig = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_tdesig;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_tdesig";
+	__ctrl.Text = "To Designation";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                        font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Target designation list. It is the last of the three "To" choices.
+/// </summary>
+private System.Web.UI.WebControls.DropDownList __BuildControlddl_tdesig() {
+	System.Web.UI.WebControls.DropDownList __ctrl;
+	
+	this.ddl_tdesig = new System.Web.UI.WebControls.DropDownList();
+	
+	__ctrl = this.ddl_tdesig;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ddl_tdesig";
+	__ctrl.CssClass = "textbox txtheight3";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px;\r\n                                        width: 250px;");
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+	
+	// AutoPostBack makes each selection in this list post back to the server.
+	__ctrl.AutoPostBack = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Position", "Bottom");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Error label shown above the action buttons. Unlike lbl_trerr it is always visible, so clearing
+/// its Text is what hides the message.
+/// </summary>
+private System.Web.UI.WebControls.Label __BuildControllbl_trserr() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_trserr = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_trserr;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_trserr";
+	__ctrl.Text = "";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua;\r\n                                font-size: medium; color: Red;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Transfer button. Its click posts back to btn_transfersave_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_transfersave() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_transfersave = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_transfersave;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_transfersave";
+	__ctrl.Text = "Transfer";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_transfersave_OnClick);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Update button. It is placed beside Transfer and posts back to btn_transupdate_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_transupdate() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_transupdate = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_transupdate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_transupdate";
+	__ctrl.Text = "Update";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_transupdate_OnClick);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Builds the Transfer Entry pop-up: a date row, an optional new staff code, and a grid of "From"
+/// and "To" fields for college, department and designation.
+/// </summary>
+private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlTransfer() {
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	this.Transfer = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.Transfer;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "Transfer";
+	// The pop-up starts hidden and is rendered only after server code sets Visible to true.
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+	
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton1();
+
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	// The inner box is positioned with a negative left margin of half its width, so the 1000px
+	// wide panel sits centred on the left edge of its container.
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Transfer Entry</span><div style=""height: 300px; width: 1000px;
+                        border: 5px solid #0CA6CA; background-color: White; border-top: 0px; position: absolute;
+                        margin-top: 65px; margin-left: -500px; box-shadow: 0px 0px 8px #999999; border-top-style: none;
+                        border-radius: 10px;"">
+                        <table>
+                            <tr>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControllbl_transdate();
+
+	__parser.AddParsedSubObject(__ctrl2);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_transdate();
+
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        "));
+	
+	AjaxControlToolkit.CalendarExtender __ctrl4 = this.__BuildControlcaldatestart();
+
+	__parser.AddParsedSubObject(__ctrl4);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        <span style=""color: Red;"">*</span>
+                        "));
+	
+	System.Web.UI.WebControls.CheckBox __ctrl5 = this.__BuildControlcb_scode();
+
+	__parser.AddParsedSubObject(__ctrl5);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl6 = this.__BuildControltxt_transscode();
+
+	__parser.AddParsedSubObject(__ctrl6);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        "));
+	
+	System.Web.UI.WebControls.Label __ctrl7 = this.__BuildControllbl_trerr();
+
+	__parser.AddParsedSubObject(__ctrl7);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        "));
+	
+	System.Web.UI.WebControls.Label __ctrl8 = this.__BuildControllbl_tralert();
+
+	__parser.AddParsedSubObject(__ctrl8);
+	
+	// The field grid has four columns per row: label, current or identity value, label, target
+	// choice. New rows must keep this pairing to stay aligned.
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        <table style=""margin-left: 30px;"">
+                            <tr>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl9 = this.__BuildControllbl_staffcode();
+
+	__parser.AddParsedSubObject(__ctrl9);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl10 = this.__BuildControltxt_stfcodetrans();
+
+	__parser.AddParsedSubObject(__ctrl10);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl11 = this.__BuildControllbl_staffname();
+
+	__parser.AddParsedSubObject(__ctrl11);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl12 = this.__BuildControltxt_stfnametrans();
+
+	__parser.AddParsedSubObject(__ctrl12);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl13 = this.__BuildControllbl_fcollege();
+
+	__parser.AddParsedSubObject(__ctrl13);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl14 = this.__BuildControltxt_fcollege();
+
+	__parser.AddParsedSubObject(__ctrl14);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl15 = this.__BuildControllbl_tocollege();
+
+	__parser.AddParsedSubObject(__ctrl15);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.DropDownList __ctrl16 = this.__BuildControlddl_tocollege();
+
+	__parser.AddParsedSubObject(__ctrl16);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl17 = this.__BuildControllbl_from();
+
+	__parser.AddParsedSubObject(__ctrl17);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl18 = this.__BuildControltxt_fdept();
+
+	__parser.AddParsedSubObject(__ctrl18);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl19 = this.__BuildControllbl_tdept();
+
+	__parser.AddParsedSubObject(__ctrl19);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.DropDownList __ctrl20 = this.__BuildControlddl_tdept();
+
+	__parser.AddParsedSubObject(__ctrl20);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl21 = this.__BuildControllbl_fdesig();
+
+	__parser.AddParsedSubObject(__ctrl21);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl22 = this.__BuildControltxt_fdesig();
+
+	__parser.AddParsedSubObject(__ctrl22);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.Label __ctrl23 = this.__BuildControllbl_tdesig();
+
+	__parser.AddParsedSubObject(__ctrl23);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.DropDownList __ctrl24 = this.__BuildControlddl_tdesig();
+
+	__parser.AddParsedSubObject(__ctrl24);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                        </table>
+                        <br />
+                        <center>
+                            "));
+	
+	System.Web.UI.WebControls.Label __ctrl25 = this.__BuildControllbl_trserr();
+
+	__parser.AddParsedSubObject(__ctrl25);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                        <br />
+                        <center>
+                            "));
+	
+	// Transfer and Update are added in this order, so they render side by side in one centered
+	// block.
+	System.Web.UI.WebControls.Button __ctrl26 = this.__BuildControlbtn_transfersave();
+
+	__parser.AddParsedSubObject(__ctrl26);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                            "));
+	
+	System.Web.UI.WebControls.Button __ctrl27 = this.__BuildControlbtn_transupdate();
+
+	__parser.AddParsedSubObject(__ctrl27);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                    </div>
+                </div>
+            "));
+	
+	return __ctrl;
+}
+#endregion
+
+#region Release
+/// <summary>
+/// Close button of the release pop-up. Its click posts back to ImageButton2_Click.
+/// </summary>
+private System.Web.UI.WebControls.ImageButton __BuildControlImageButton2() {
+	System.Web.UI.WebControls.ImageButton __ctrl;
+	
+	this.ImageButton2 = new System.Web.UI.WebControls.ImageButton();
+	
+	__ctrl = this.ImageButton2;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ImageButton2";
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ImageUrl = "../images/close.png";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 39px; margin-left: 395px;");
+	__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton2_Click);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff code shown on the release form. It is ReadOnly, so posted edits are ignored and only
+/// server code sets it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfrelcode() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfrelcode = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfrelcode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfrelcode";
+	__ctrl.CssClass = "textbox textbox1 txtheight3";
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ReadOnly = true;
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff name shown on the release form. It is ReadOnly like the code field.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfrelname() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfrelname = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfrelname;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfrelname";
+	__ctrl.CssClass = "textbox textbox1 txtheight3";
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ReadOnly = true;
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.Label __BuildControllbl_rldate() {
+	System.Web.UI.WebControls.Label __ctrl;
+	
+	this.lbl_rldate = new System.Web.UI.WebControls.Label();
+	
+	__ctrl = this.lbl_rldate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "lbl_rldate";
+	// The label text begins with a space, which separates the word from whatever is rendered just
+	// before it.
+	__ctrl.Text = " Date";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                font-family: book antiqua; font-size: medium;");
+	
+	return __ctrl;
+}
+#endregion
+}
+}

@@ -1,0 +1,1142 @@
+namespace ASP {
+    
+    
+    /// <summary>
+    /// hrmod_staff_manager_aspx class.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated class.
+    /// </remarks>
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
+        
+        /// <summary>
+        /// __BuildControlApp_div().
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated method.
+        /// </remarks>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlApp_div() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
+            
+            #line 1426 "staff_manager.aspx"
+            this.App_div = @__ctrl;
+            
+            #line default
+            #line hidden
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "App_div";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%; margin-top: -20px;" +
+                    "");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            
+            #line 1427 "staff_manager.aspx"
+            System.Web.UI.WebControls.ImageButton @__ctrl1 = this.__BuildControlImageButton12();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(101394, 573, true));
+            
+            #line 1441 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl2 = this.__BuildControllblsemerror();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <table style=\"top: 130px; margin-left: -490px; width: 45" +
+                        "0px;\">\r\n                                <tr>\r\n                                    <td>\r" +
+                        "\n                                        "));
+            
+            #line 1446 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl3 = this.__BuildControllblcollege1();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n   " +
+                        "                                     "));
+            
+            #line 1449 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl4 = this.__BuildControlddlcollege1();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r" +
+                        "\n                            </table>\r\n                            "));
+            
+            #line 1455 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl5 = this.__BuildControllbl_aplalert();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(101967, 749, true));
+            
+            #line 1468 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl6 = this.__BuildControllblenqno();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(102716, 264, true));
+            
+            #line 1469 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl7 = this.__BuildControlLabel86();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1470 "staff_manager.aspx"
+            System.Web.UI.WebControls.TextBox @__ctrl8 = this.__BuildControltbappno();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1472 "staff_manager.aspx"
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl9 = this.__BuildControlFilteredTextBoxExtender18();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(102980, 332, true));
+            
+            #line 1479 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl10 = this.__BuildControllbltitle();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(103312, 300, true));
+            
+            #line 1480 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl11 = this.__BuildControlddlstitle();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td cla" +
+                        "ss=\"style27\">\r\n                                            "));
+            
+            #line 1484 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl12 = this.__BuildControllbltitlevalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>" +
+                        "\r\n                                    <tr>\r\n                                        "));
+            
+            #line 1487 "staff_manager.aspx"
+            System.Web.UI.UpdatePanel @__ctrl13 = this.__BuildControlUpdatePanel24();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r" +
+                        "\n                                        "));
+            
+            #line 1492 "staff_manager.aspx"
+            System.Web.UI.UpdatePanel @__ctrl14 = this.__BuildControlUpdatePanel25();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r" +
+                        "\n                                        "));
+            
+            #line 1497 "staff_manager.aspx"
+            System.Web.UI.UpdatePanel @__ctrl15 = this.__BuildControlUpdatePanel26();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r" +
+                        "\n                                        <td class=\"style5\">\r\n                " +
+                        "                            "));
+            
+            #line 1501 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl16 = this.__BuildControllblfathername();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(103612, 264, true));
+            
+            #line 1502 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl17 = this.__BuildControllblfatherstar();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1503 "staff_manager.aspx"
+            System.Web.UI.WebControls.TextBox @__ctrl18 = this.__BuildControltxt_fathername();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1505 "staff_manager.aspx"
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl19 = this.__BuildControlFilteredTextBoxExtender63();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl19);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1509 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl20 = this.__BuildControllblfathervalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl20);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(103876, 332, true));
+            
+            #line 1526 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl21 = this.__BuildControllblgender();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(104208, 264, true));
+            
+            #line 1527 "staff_manager.aspx"
+            System.Web.UI.WebControls.RadioButton @__ctrl22 = this.__BuildControlrbmale();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl22);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1528 "staff_manager.aspx"
+            System.Web.UI.WebControls.RadioButton @__ctrl23 = this.__BuildControlrbfemale();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl23);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(104472, 598, true));
+            
+            #line 1534 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl24 = this.__BuildControllbldob();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl24);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(105070, 264, true));
+            
+            #line 1537 "staff_manager.aspx"
+            System.Web.UI.UpdatePanel @__ctrl25 = this.__BuildControlUpdatePanel27();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl25);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(105334, 348, true));
+            
+            #line 1562 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl26 = this.__BuildControllblbgroup();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl26);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(105682, 263, true));
+            
+            #line 1563 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl27 = this.__BuildControlddlbgroup();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl27);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td" +
+                        ">\r\n                                            "));
+            
+            #line 1567 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl28 = this.__BuildControllblbgroupvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl28);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>" +
+                        "\r\n                                    <tr>\r\n                                        <" +
+                        "td class=\"style5\">\r\n                                            "));
+            
+            #line 1570 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl29 = this.__BuildControllblmstatus();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl29);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(105945, 316, true));
+            
+            #line 1571 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl30 = this.__BuildControlddlmstatus();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl30);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1573 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl31 = this.__BuildControllblmstatusvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl31);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(106261, 332, true));
+            
+            #line 1576 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl32 = this.__BuildControllblappdate();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl32);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(106593, 264, true));
+            
+            #line 1577 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl33 = this.__BuildControllblastar();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl33);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1578 "staff_manager.aspx"
+            System.Web.UI.WebControls.TextBox @__ctrl34 = this.__BuildControltxt_appdate();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl34);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1580 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl35 = this.__BuildControllblappdatevalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl35);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1582 "staff_manager.aspx"
+            AjaxControlToolkit.CalendarExtender @__ctrl36 = this.__BuildControlCalendarExtender18();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl36);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(106857, 348, true));
+            
+            #line 1586 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl37 = this.__BuildControllblreligion();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl37);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(107205, 316, true));
+            
+            #line 1587 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl38 = this.__BuildControlddlreligion();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl38);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1589 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl39 = this.__BuildControllblreligionvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl39);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(107521, 332, true));
+            
+            #line 1592 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl40 = this.__BuildControllblcommunity();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl40);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(107853, 316, true));
+            
+            #line 1593 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl41 = this.__BuildControlddlcommunity();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl41);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1595 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl42 = this.__BuildControllblcommvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl42);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(108169, 332, true));
+            
+            #line 1598 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl43 = this.__BuildControllblcaste();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl43);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(108501, 316, true));
+            
+            #line 1599 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl44 = this.__BuildControlddlcaste();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl44);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1601 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl45 = this.__BuildControllblcastevalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl45);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(108817, 670, true));
+            
+            #line 1622 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl46 = this.__BuildControllblnationality();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl46);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(109487, 316, true));
+            
+            #line 1623 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl47 = this.__BuildControlddlnationality();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl47);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1625 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl48 = this.__BuildControllblnationalityvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl48);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(109803, 332, true));
+            
+            #line 1628 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl49 = this.__BuildControllblexp();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl49);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        " +
+                        "<td colspan=\"3\">\r\n                                            "));
+            
+            #line 1631 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl50 = this.__BuildControlddl_experience();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl50);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>" +
+                        "\r\n                                    <tr>\r\n                                        <" +
+                        "td class=\"style5\">\r\n                                            "));
+            
+            #line 1637 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl51 = this.__BuildControllblpapplide();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl51);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(110135, 264, true));
+            
+            #line 1638 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl52 = this.__BuildControllblpoststar();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl52);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1639 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl53 = this.__BuildControlddlpapplide();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl53);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1641 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl54 = this.__BuildControllblpapplidevalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl54);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr" +
+                        ">\r\n                                    <tr>\r\n                                     " +
+                        "   <td class=\"style5\">\r\n                                            "));
+            
+            #line 1644 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl55 = this.__BuildControllbldeptapplied();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl55);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(110399, 264, true));
+            
+            #line 1645 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl56 = this.__BuildControllbldeptstar();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl56);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1646 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl57 = this.__BuildControlddldeptapplied();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl57);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1648 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl58 = this.__BuildControllbldappliedvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl58);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr" +
+                        ">\r\n                                    <tr>\r\n                                     " +
+                        "   <td class=\"style5\">\r\n                                            "));
+            
+            #line 1651 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl59 = this.__BuildControllblfsubject();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl59);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                     " +
+                        "   <td class=\"style55\">\r\n                                            "));
+            
+            #line 1653 "staff_manager.aspx"
+            System.Web.UI.WebControls.Button @__ctrl60 = this.__BuildControlbtnfstubjectadd();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl60);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                     " +
+                        "   <td class=\"style25\">\r\n                                            &nbsp;\r\n     " +
+                        "                                       "));
+            
+            #line 1655 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl61 = this.__BuildControlddlfsubjects();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl61);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1657 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl62 = this.__BuildControllblfsubjectsvalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl62);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                     " +
+                        "   <td>\r\n                                            "));
+            
+            #line 1659 "staff_manager.aspx"
+            System.Web.UI.WebControls.Button @__ctrl63 = this.__BuildControlbtnfsubjectremove();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl63);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </t" +
+                        "r>\r\n                                    <tr>\r\n                                  " +
+                        "      <td class=\"style5\">\r\n                                            "));
+            
+            #line 1662 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl64 = this.__BuildControllblhandicap();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl64);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(110663, 264, true));
+            
+            #line 1663 "staff_manager.aspx"
+            System.Web.UI.WebControls.RadioButton @__ctrl65 = this.__BuildControlrbyes();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl65);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            
+            #line 1664 "staff_manager.aspx"
+            System.Web.UI.WebControls.RadioButton @__ctrl66 = this.__BuildControlrbno();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl66);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(110927, 348, true));
+            
+            #line 1666 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl67 = this.__BuildControllbllang();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl67);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(111275, 264, true));
+            
+            #line 1667 "staff_manager.aspx"
+            System.Web.UI.WebControls.DropDownList @__ctrl68 = this.__BuildControlddllang();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl68);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(111539, 312, true));
+            
+            #line 1678 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl69 = this.__BuildControlpaddqualification();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl69);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(111851, 297, true));
+            
+            #line 1710 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl70 = this.__BuildControlpaneladd();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl70);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n                  " +
+                        "          "));
+            
+            #line 1712 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl71 = this.__BuildControlpanelcontactcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl71);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 1782 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl72 = this.__BuildControlPanel5();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl72);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1784 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl73 = this.__BuildControlpanelcontact();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl73);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1785 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl74 = this.__BuildControlpanelcom();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl74);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1786 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl75 = this.__BuildControlpanelguard();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl75);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1787 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl76 = this.__BuildControlpanelref();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl76);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1788 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl77 = this.__BuildControlCollapsiblePanelExtender14();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl77);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 1791 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl78 = this.__BuildControlpanelfamilycollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl78);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 1861 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl79 = this.__BuildControlpa();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl79);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1863 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl80 = this.__BuildControlcollapsfamilypanel1();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl80);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 1865 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl81 = this.__BuildControlpanelqulificationcolpas();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl81);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 1888 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl82 = this.__BuildControlpanelheaderquli();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl82);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1890 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl83 = this.__BuildControlcolpspanelex2();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl83);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 1892 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl84 = this.__BuildControlpanelexperiencecollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl84);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 1917 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl85 = this.__BuildControlpanelheaderexp();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl85);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1919 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl86 = this.__BuildControlcolpaspanelex3();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl86);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 1921 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl87 = this.__BuildControlpanelsemorgcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl87);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 1985 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl88 = this.__BuildControlpanelheadersematt();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl88);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 1987 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl89 = this.__BuildControlCollapsiblePanelExtender1();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl89);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 1989 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl90 = this.__BuildControlpanelsemattndcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl90);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2019 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl91 = this.__BuildControlpanelheaderorg();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl91);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2021 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl92 = this.__BuildControlCollapsiblePanelExtender2();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl92);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2023 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl93 = this.__BuildControlpaneljournalcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl93);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2104 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl94 = this.__BuildControlpanelheaderjournal();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl94);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2106 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl95 = this.__BuildControlCollapsiblePanelExtender3();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl95);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2108 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl96 = this.__BuildControlpanelbookscollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl96);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2201 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl97 = this.__BuildControlpanelheaderbook();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl97);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2203 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl98 = this.__BuildControlCollapsiblePanelExtender4();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl98);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2205 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl99 = this.__BuildControlpaneleditorbooks();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl99);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2273 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl100 = this.__BuildControlpanelheaderedit();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl100);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2275 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl101 = this.__BuildControlCollapsiblePanelExtender5();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl101);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2277 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl102 = this.__BuildControlpanelaward();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl102);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2318 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl103 = this.__BuildControlpanelheadaward();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl103);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2320 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl104 = this.__BuildControlCollapsiblePanelExtender6();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl104);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2322 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl105 = this.__BuildControlpanelprojectcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl105);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2400 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl106 = this.__BuildControlpanelheadproject();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl106);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2402 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl107 = this.__BuildControlCollapsiblePanelExtender7();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl107);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2404 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl108 = this.__BuildControlpanelresearchcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl108);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2470 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl109 = this.__BuildControlpanelheadresearch();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl109);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2472 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl110 = this.__BuildControlCollapsiblePanelExtender8();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl110);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2474 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl111 = this.__BuildControlpanelcollapspg();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl111);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2547 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl112 = this.__BuildControlpanelheaderpg();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl112);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2549 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl113 = this.__BuildControlCollapsiblePanelExtender9();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl113);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2551 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl114 = this.__BuildControlpanelpatencollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl114);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2615 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl115 = this.__BuildControlpanelheaderpatent();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl115);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2617 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl116 = this.__BuildControlCollapsiblePanelExtender10();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl116);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2619 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl117 = this.__BuildControlpanelguidecollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl117);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2656 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl118 = this.__BuildControlpanelheaderguide();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl118);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2658 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl119 = this.__BuildControlCollapsiblePanelExtender11();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl119);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2660 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl120 = this.__BuildControlpanelpmcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl120);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2723 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl121 = this.__BuildControlpanelheaderpm();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl121);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2725 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl122 = this.__BuildControlCollapsiblePanelExtender12();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl122);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <div>\r\n            " +
+                        "                "));
+            
+            #line 2727 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl123 = this.__BuildControlpanelacmcollaps();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl123);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                        "));
+            
+            #line 2790 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl124 = this.__BuildControlpanelheaderacm();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl124);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            
+            #line 2792 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl125 = this.__BuildControlCollapsiblePanelExtender13();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl125);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n\r\n                        <div>\r\n         " +
+                        "                   "));
+            
+            #line 2795 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl126 = this.__BuildControlpnlother();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl126);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                          "));
+            
+            #line 2839 "staff_manager.aspx"
+            System.Web.UI.WebControls.Panel @__ctrl127 = this.__BuildControlpanelheaderother();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl127);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                         "));
+            
+            #line 2841 "staff_manager.aspx"
+            AjaxControlToolkit.CollapsiblePanelExtender @__ctrl128 = this.__BuildControlCollapseother();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl128);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                        <center>\r\n                            "));
+            
+            #line 2843 "staff_manager.aspx"
+            System.Web.UI.WebControls.Label @__ctrl129 = this.__BuildControllablevalidation();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl129);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </center>\r\n                        <br />\r\n       " +
+                        "                 <center>\r\n                            "));
+            
+            #line 2856 "staff_manager.aspx"
+            System.Web.UI.WebControls.Button @__ctrl130 = this.__BuildControlbtn_save();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl130);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            
+            #line 2858 "staff_manager.aspx"
+            System.Web.UI.WebControls.Button @__ctrl131 = this.__BuildControlbtn_delete();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl131);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            
+            #line 2864 "staff_manager.aspx"
+            System.Web.UI.WebControls.Button @__ctrl132 = this.__BuildControlbtn_appexit();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(@__ctrl132);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </center>\r\n                    </div>\r\n    " +
+                        "            </div>\r\n            "));
+            return @__ctrl;
+        }
+    }
+}
