@@ -2,7 +2,6 @@ using System;
 
 namespace ASP
 {
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class hrmod_staff_manager_aspx : global::Staff_Manager, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,7 +6,7 @@ namespace ASP {
     
     public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
         
-        private Label BuildLblHeader1() {
+        private Label __BuildControllbl_header1() {
             Label label = new Label();
             lbl_header1 = label;
             label.ApplyStyleSheetSkin(this);
@@ -17,7 +17,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxtAdd2() {
+        private TextBox __BuildControltxt_add2() {
             TextBox textBox = new TextBox();
             txt_add2 = textBox;
             textBox.ApplyStyleSheetSkin(this);
@@ -28,7 +28,7 @@ namespace ASP {
             return textBox;
         }
         
-        private Button BuildBtnPlusAdd1() {
+        private Button __BuildControlbtn_plusAdd1() {
             Button button = new Button();
             btn_plusAdd1 = button;
             button.ApplyStyleSheetSkin(this);
@@ -39,7 +39,7 @@ namespace ASP {
             return button;
         }
         
-        private Button BuildBtnFtypeAdd1() {
+        private Button __BuildControlbtn_ftypeadd1() {
             Button button = new Button();
             btn_ftypeadd1 = button;
             button.ApplyStyleSheetSkin(this);
@@ -50,7 +50,7 @@ namespace ASP {
             return button;
         }
         
-        private Button BuildBtnBnameAdd1() {
+        private Button __BuildControlbtn_bnameadd1() {
             Button button = new Button();
             btn_bnameadd1 = button;
             button.ApplyStyleSheetSkin(this);
@@ -61,7 +61,7 @@ namespace ASP {
             return button;
         }
         
-        private Button BuildBtnBranchAdd1() {
+        private Button __BuildControlbtn_branchadd1() {
             Button button = new Button();
             btn_branchadd1 = button;
             button.ApplyStyleSheetSkin(this);
@@ -72,7 +72,7 @@ namespace ASP {
             return button;
         }
         
-        private Button BuildBtnPlusExit1() {
+        private Button __BuildControlbtn_Plusexit1() {
             Button button = new Button();
             btn_Plusexit1 = button;
             button.ApplyStyleSheetSkin(this);
@@ -83,31 +83,31 @@ namespace ASP {
             return button;
         }
         
-        private HtmlGenericControl BuildDiv19() {
+        private HtmlGenericControl __BuildControlDiv19() {
             HtmlGenericControl div = new HtmlGenericControl("div");
             Div19 = div;
             div.ID = "Div19";
             div.Attributes["class"] = "table";
             div.Attributes["style"] = "background-color: White; height: 150px;\r\n                        width: 238px; border: 5px solid #3399ff; border-top: 25px solid #3399ff; margin-top: 200px;\r\n                        border-radius: 10px;";
             div.Controls.Add(CreateResourceBasedLiteralControl(112148, 270, true));
-            div.Controls.Add(BuildLblHeader1());
+            div.Controls.Add(__BuildControllbl_header1());
             div.Controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                                <tr>\r\n                                    <td align=\"center\">\r\n                                        "));
-            div.Controls.Add(BuildTxtAdd2());
+            div.Controls.Add(__BuildControltxt_add2());
             div.Controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                                <tr>\r\n                                    <td align=\"center\" style=\"line-height: 35px\">\r\n                                        "));
-            div.Controls.Add(BuildBtnPlusAdd1());
+            div.Controls.Add(__BuildControlbtn_plusAdd1());
             div.Controls.Add(new LiteralControl("\r\n                                        "));
-            div.Controls.Add(BuildBtnFtypeAdd1());
+            div.Controls.Add(__BuildControlbtn_ftypeadd1());
             div.Controls.Add(new LiteralControl("\r\n                                        "));
-            div.Controls.Add(BuildBtnBnameAdd1());
+            div.Controls.Add(__BuildControlbtn_bnameadd1());
             div.Controls.Add(new LiteralControl("\r\n                                        "));
-            div.Controls.Add(BuildBtnBranchAdd1());
+            div.Controls.Add(__BuildControlbtn_branchadd1());
             div.Controls.Add(new LiteralControl("\r\n                                        "));
-            div.Controls.Add(BuildBtnPlusExit1());
+            div.Controls.Add(__BuildControlbtn_Plusexit1());
             div.Controls.Add(new LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                        </center>\r\n                    "));
             return div;
         }
         
-        private HtmlGenericControl BuildPlus1() {
+        private HtmlGenericControl __BuildControlPlus1() {
             HtmlGenericControl div = new HtmlGenericControl("div");
             Plus1 = div;
             div.TemplateControl = this;
@@ -116,12 +116,12 @@ namespace ASP {
             div.Attributes["class"] = "popupstyle popupheight1";
             div.Attributes["style"] = "position: fixed;\r\n                width: 100%; z-index: 1000; height: 100%; border-style: 1px;";
             div.Controls.Add(new LiteralControl("\r\n                <center>\r\n                    "));
-            div.Controls.Add(BuildDiv19());
+            div.Controls.Add(__BuildControlDiv19());
             div.Controls.Add(new LiteralControl("\r\n                </center>\r\n            "));
             return div;
         }
         
-        private ImageButton BuildImageButton13() {
+        private ImageButton __BuildControlImageButton13() {
             ImageButton imageButton = new ImageButton();
             ImageButton13 = imageButton;
             imageButton.ApplyStyleSheetSkin(this);
@@ -134,7 +134,7 @@ namespace ASP {
             return imageButton;
         }
         
-        private Label BuildLblCdept() {
+        private Label __BuildControllbl_cdept() {
             Label label = new Label();
             lbl_cdept = label;
             label.ApplyStyleSheetSkin(this);
@@ -146,7 +146,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxtCdept() {
+        private TextBox __BuildControltxt_cdept() {
             TextBox textBox = new TextBox();
             txt_cdept = textBox;
             textBox.TemplateControl = this;
@@ -159,7 +159,7 @@ namespace ASP {
             return textBox;
         }
         
-        private CheckBox BuildCbCdept() {
+        private CheckBox __BuildControlcb_cdept() {
             CheckBox checkBox = new CheckBox();
             cb_cdept = checkBox;
             checkBox.ApplyStyleSheetSkin(this);
@@ -170,7 +170,7 @@ namespace ASP {
             return checkBox;
         }
         
-        private CheckBoxList BuildCblCdept() {
+        private CheckBoxList __BuildControlcbl_cdept() {
             CheckBoxList checkBoxList = new CheckBoxList();
             cbl_cdept = checkBoxList;
             checkBoxList.ApplyStyleSheetSkin(this);
@@ -180,7 +180,7 @@ namespace ASP {
             return checkBoxList;
         }
         
-        private Panel BuildPanel6() {
+        private Panel __BuildControlPanel6() {
             Panel panel = new Panel();
             Panel6 = panel;
             panel.TemplateControl = this;
@@ -190,14 +190,14 @@ namespace ASP {
             panel.CssClass = "multxtpanel";
             panel.Attributes["Style"] = "background: White; border-color: Gray; border-style: Solid; border-width: 2px;\r\n                                                position: absolute; box-shadow: 0px 0px 4px #999999; border-radius: 5px; overflow: auto;\r\n                                                height: 200px;";
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCbCdept());
+            panel.Controls.Add(__BuildControlcb_cdept());
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCblCdept());
+            panel.Controls.Add(__BuildControlcbl_cdept());
             panel.Controls.Add(new LiteralControl("\r\n                                            "));
             return panel;
         }
         
-        private global::AjaxControlToolkit.PopupControlExtender BuildPopupControlExtender7() {
+        private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender7() {
             global::AjaxControlToolkit.PopupControlExtender extender = new global::AjaxControlToolkit.PopupControlExtender();
             PopupControlExtender7 = extender;
             extender.TemplateControl = this;
@@ -211,15 +211,15 @@ namespace ASP {
         
         private void BuildDeptPanelContent(Control container) {
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildTxtCdept());
+            container.Controls.Add(__BuildControltxt_cdept());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPanel6());
+            container.Controls.Add(__BuildControlPanel6());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPopupControlExtender7());
+            container.Controls.Add(__BuildControlPopupControlExtender7());
             container.Controls.Add(new LiteralControl("\r\n                                        "));
         }
         
-        private UpdatePanel BuildUpdatePanel52() {
+        private UpdatePanel __BuildControlUpdatePanel52() {
             UpdatePanel updatePanel = new UpdatePanel();
             UpdatePanel52 = updatePanel;
             updatePanel.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(BuildDeptPanelContent));
@@ -227,7 +227,7 @@ namespace ASP {
             return updatePanel;
         }
         
-        private Label BuildLblApplied() {
+        private Label __BuildControllbl_applied() {
             Label label = new Label();
             lbl_applied = label;
             label.ApplyStyleSheetSkin(this);
@@ -239,7 +239,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxtCdesig() {
+        private TextBox __BuildControltxt_cdesig() {
             TextBox textBox = new TextBox();
             txt_cdesig = textBox;
             textBox.TemplateControl = this;
@@ -252,7 +252,7 @@ namespace ASP {
             return textBox;
         }
         
-        private CheckBox BuildCbCdesig() {
+        private CheckBox __BuildControlcb_cdesig() {
             CheckBox checkBox = new CheckBox();
             cb_cdesig = checkBox;
             checkBox.ApplyStyleSheetSkin(this);
@@ -263,7 +263,7 @@ namespace ASP {
             return checkBox;
         }
         
-        private CheckBoxList BuildCblCdesig() {
+        private CheckBoxList __BuildControlcbl_cdesig() {
             CheckBoxList checkBoxList = new CheckBoxList();
             cbl_cdesig = checkBoxList;
             checkBoxList.ApplyStyleSheetSkin(this);
@@ -273,7 +273,7 @@ namespace ASP {
             return checkBoxList;
         }
         
-        private Panel BuildPanel7() {
+        private Panel __BuildControlPanel7() {
             Panel panel = new Panel();
             Panel7 = panel;
             panel.TemplateControl = this;
@@ -283,14 +283,14 @@ namespace ASP {
             panel.CssClass = "multxtpanel";
             panel.Attributes["Style"] = "background: White; border-color: Gray; border-style: Solid; border-width: 2px;\r\n                                                position: absolute; box-shadow: 0px 0px 4px #999999; border-radius: 5px; overflow: auto;\r\n                                                height: 200px;";
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCbCdesig());
+            panel.Controls.Add(__BuildControlcb_cdesig());
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCblCdesig());
+            panel.Controls.Add(__BuildControlcbl_cdesig());
             panel.Controls.Add(new LiteralControl("\r\n                                            "));
             return panel;
         }
         
-        private global::AjaxControlToolkit.PopupControlExtender BuildPopupControlExtender8() {
+        private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender8() {
             global::AjaxControlToolkit.PopupControlExtender extender = new global::AjaxControlToolkit.PopupControlExtender();
             PopupControlExtender8 = extender;
             extender.TemplateControl = this;
@@ -304,15 +304,15 @@ namespace ASP {
         
         private void BuildDesigPanelContent(Control container) {
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildTxtCdesig());
+            container.Controls.Add(__BuildControltxt_cdesig());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPanel7());
+            container.Controls.Add(__BuildControlPanel7());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPopupControlExtender8());
+            container.Controls.Add(__BuildControlPopupControlExtender8());
             container.Controls.Add(new LiteralControl("\r\n                                        "));
         }
         
-        private UpdatePanel BuildUpdatePanel53() {
+        private UpdatePanel __BuildControlUpdatePanel53() {
             UpdatePanel updatePanel = new UpdatePanel();
             UpdatePanel53 = updatePanel;
             updatePanel.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(BuildDesigPanelContent));
@@ -320,7 +320,7 @@ namespace ASP {
             return updatePanel;
         }
         
-        private Label BuildLblType() {
+        private Label __BuildControllbl_type() {
             Label label = new Label();
             lbl_type = label;
             label.ApplyStyleSheetSkin(this);
@@ -332,7 +332,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxtCstype() {
+        private TextBox __BuildControltxt_cstype() {
             TextBox textBox = new TextBox();
             txt_cstype = textBox;
             textBox.TemplateControl = this;
@@ -345,7 +345,7 @@ namespace ASP {
             return textBox;
         }
         
-        private CheckBox BuildCbCstype() {
+        private CheckBox __BuildControlcb_cstype() {
             CheckBox checkBox = new CheckBox();
             cb_cstype = checkBox;
             checkBox.ApplyStyleSheetSkin(this);
@@ -356,7 +356,7 @@ namespace ASP {
             return checkBox;
         }
         
-        private CheckBoxList BuildCblCstype() {
+        private CheckBoxList __BuildControlcbl_cstype() {
             CheckBoxList checkBoxList = new CheckBoxList();
             cbl_cstype = checkBoxList;
             checkBoxList.ApplyStyleSheetSkin(this);
@@ -366,7 +366,7 @@ namespace ASP {
             return checkBoxList;
         }
         
-        private Panel BuildPanel8() {
+        private Panel __BuildControlPanel8() {
             Panel panel = new Panel();
             Panel8 = panel;
             panel.TemplateControl = this;
@@ -376,14 +376,14 @@ namespace ASP {
             panel.CssClass = "multxtpanel";
             panel.Attributes["Style"] = "background: White; border-color: Gray; border-style: Solid; border-width: 2px;\r\n                                                position: absolute; box-shadow: 0px 0px 4px #999999; border-radius: 5px; overflow: auto;\r\n                                                height: 200px;";
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCbCstype());
+            panel.Controls.Add(__BuildControlcb_cstype());
             panel.Controls.Add(new LiteralControl("\r\n                                                "));
-            panel.Controls.Add(BuildCblCstype());
+            panel.Controls.Add(__BuildControlcbl_cstype());
             panel.Controls.Add(new LiteralControl("\r\n                                            "));
             return panel;
         }
         
-        private global::AjaxControlToolkit.PopupControlExtender BuildPopupControlExtender9() {
+        private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender9() {
             global::AjaxControlToolkit.PopupControlExtender extender = new global::AjaxControlToolkit.PopupControlExtender();
             PopupControlExtender9 = extender;
             extender.TemplateControl = this;
@@ -397,15 +397,15 @@ namespace ASP {
         
         private void BuildStaffTypePanelContent(Control container) {
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildTxtCstype());
+            container.Controls.Add(__BuildControltxt_cstype());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPanel8());
+            container.Controls.Add(__BuildControlPanel8());
             container.Controls.Add(new LiteralControl("\r\n                                            "));
-            container.Controls.Add(BuildPopupControlExtender9());
+            container.Controls.Add(__BuildControlPopupControlExtender9());
             container.Controls.Add(new LiteralControl("\r\n                                        "));
         }
         
-        private UpdatePanel BuildUpdatePanel55() {
+        private UpdatePanel __BuildControlUpdatePanel55() {
             UpdatePanel updatePanel = new UpdatePanel();
             UpdatePanel55 = updatePanel;
             updatePanel.ContentTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(BuildStaffTypePanelContent));
@@ -413,7 +413,7 @@ namespace ASP {
             return updatePanel;
         }
         
-        private Button BuildBtnGo() {
+        private Button __BuildControlbtn_go() {
             Button button = new Button();
             btn_go = button;
             button.ApplyStyleSheetSkin(this);

@@ -1129,5 +1129,8 @@ namespace ASP {
             
             return @__ctrl;
         }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control105(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+        }
     }
 }

@@ -388,227 +388,227 @@ namespace ASP
         /// Minute items follow the same rule as the hours: padded text and an unpadded value, with
         /// the list index equal to the value.
         /// </summary>
-        private ListItem BuildMinuteItem00()
+        private ListItem __BuildControl__control493()
         {
             return new ListItem("00", "0");
         }
 
-        private ListItem BuildMinuteItem01()
+        private ListItem __BuildControl__control494()
         {
             return new ListItem("01", "1");
         }
 
-        private ListItem BuildMinuteItem02()
+        private ListItem __BuildControl__control495()
         {
             return new ListItem("02", "2");
         }
 
-        private ListItem BuildMinuteItem03()
+        private ListItem __BuildControl__control496()
         {
             return new ListItem("03", "3");
         }
 
-        private ListItem BuildMinuteItem04()
+        private ListItem __BuildControl__control497()
         {
             return new ListItem("04", "4");
         }
 
-        private ListItem BuildMinuteItem05()
+        private ListItem __BuildControl__control498()
         {
             return new ListItem("05", "5");
         }
 
-        private ListItem BuildMinuteItem06()
+        private ListItem __BuildControl__control499()
         {
             return new ListItem("06", "6");
         }
 
-        private ListItem BuildMinuteItem07()
+        private ListItem __BuildControl__control500()
         {
             return new ListItem("07", "7");
         }
 
-        private ListItem BuildMinuteItem08()
+        private ListItem __BuildControl__control501()
         {
             return new ListItem("08", "8");
         }
 
-        private ListItem BuildMinuteItem09()
+        private ListItem __BuildControl__control502()
         {
             return new ListItem("09", "9");
         }
 
-        private ListItem BuildMinuteItem10()
+        private ListItem __BuildControl__control503()
         {
             return new ListItem("10", "10");
         }
 
-        private ListItem BuildMinuteItem11()
+        private ListItem __BuildControl__control504()
         {
             return new ListItem("11", "11");
         }
 
-        private ListItem BuildMinuteItem12()
+        private ListItem __BuildControl__control505()
         {
             return new ListItem("12", "12");
         }
 
-        private ListItem BuildMinuteItem13()
+        private ListItem __BuildControl__control506()
         {
             return new ListItem("13", "13");
         }
 
-        private ListItem BuildMinuteItem14()
+        private ListItem __BuildControl__control507()
         {
             return new ListItem("14", "14");
         }
 
-        private ListItem BuildMinuteItem15()
+        private ListItem __BuildControl__control508()
         {
             return new ListItem("15", "15");
         }
 
-        private ListItem BuildMinuteItem16()
+        private ListItem __BuildControl__control509()
         {
             return new ListItem("16", "16");
         }
 
-        private ListItem BuildMinuteItem17()
+        private ListItem __BuildControl__control510()
         {
             return new ListItem("17", "17");
         }
 
-        private ListItem BuildMinuteItem18()
+        private ListItem __BuildControl__control511()
         {
             return new ListItem("18", "18");
         }
 
-        private ListItem BuildMinuteItem19()
+        private ListItem __BuildControl__control512()
         {
             return new ListItem("19", "19");
         }
 
-        private ListItem BuildMinuteItem20()
+        private ListItem __BuildControl__control513()
         {
             return new ListItem("20", "20");
         }
 
-        private ListItem BuildMinuteItem21()
+        private ListItem __BuildControl__control514()
         {
             return new ListItem("21", "21");
         }
 
-        private ListItem BuildMinuteItem22()
+        private ListItem __BuildControl__control515()
         {
             return new ListItem("22", "22");
         }
 
-        private ListItem BuildMinuteItem23()
+        private ListItem __BuildControl__control516()
         {
             return new ListItem("23", "23");
         }
 
-        private ListItem BuildMinuteItem24()
+        private ListItem __BuildControl__control517()
         {
             return new ListItem("24", "24");
         }
 
-        private ListItem BuildMinuteItem25()
+        private ListItem __BuildControl__control518()
         {
             return new ListItem("25", "25");
         }
 
-        private ListItem BuildMinuteItem26()
+        private ListItem __BuildControl__control519()
         {
             return new ListItem("26", "26");
         }
 
-        private ListItem BuildMinuteItem27()
+        private ListItem __BuildControl__control520()
         {
             return new ListItem("27", "27");
         }
 
-        private ListItem BuildMinuteItem28()
+        private ListItem __BuildControl__control521()
         {
             return new ListItem("28", "28");
         }
 
-        private ListItem BuildMinuteItem29()
+        private ListItem __BuildControl__control522()
         {
             return new ListItem("29", "29");
         }
 
-        private ListItem BuildMinuteItem30()
+        private ListItem __BuildControl__control523()
         {
             return new ListItem("30", "30");
         }
 
-        private ListItem BuildMinuteItem31()
+        private ListItem __BuildControl__control524()
         {
             return new ListItem("31", "31");
         }
 
-        private ListItem BuildMinuteItem32()
+        private ListItem __BuildControl__control525()
         {
             return new ListItem("32", "32");
         }
 
-        private ListItem BuildMinuteItem33()
+        private ListItem __BuildControl__control526()
         {
             return new ListItem("33", "33");
         }
 
-        private ListItem BuildMinuteItem34()
+        private ListItem __BuildControl__control527()
         {
             return new ListItem("34", "34");
         }
 
-        private ListItem BuildMinuteItem35()
+        private ListItem __BuildControl__control528()
         {
             return new ListItem("35", "35");
         }
 
-        private ListItem BuildMinuteItem36()
+        private ListItem __BuildControl__control529()
         {
             return new ListItem("36", "36");
         }
 
-        private ListItem BuildMinuteItem37()
+        private ListItem __BuildControl__control530()
         {
             return new ListItem("37", "37");
         }
 
-        private ListItem BuildMinuteItem38()
+        private ListItem __BuildControl__control531()
         {
             return new ListItem("38", "38");
         }
 
-        private ListItem BuildMinuteItem39()
+        private ListItem __BuildControl__control532()
         {
             return new ListItem("39", "39");
         }
 
-        private ListItem BuildMinuteItem40()
+        private ListItem __BuildControl__control533()
         {
             return new ListItem("40", "40");
         }
 
-        private ListItem BuildMinuteItem41()
+        private ListItem __BuildControl__control534()
         {
             return new ListItem("41", "41");
         }
 
-        private ListItem BuildMinuteItem42()
+        private ListItem __BuildControl__control535()
         {
             return new ListItem("42", "42");
         }
 
-        private ListItem BuildMinuteItem43()
+        private ListItem __BuildControl__control536()
         {
             return new ListItem("43", "43");
         }
 
-        private ListItem BuildMinuteItem44()
+        private ListItem __BuildControl__control537()
         {
             return new ListItem("44", "44");
         }
@@ -617,7 +617,7 @@ namespace ASP
         /// This is the last minute item defined here, so 45 is the highest minute listed in this
         /// region.
         /// </summary>
-        private ListItem BuildMinuteItem45()
+        private ListItem __BuildControl__control538()
         {
             return new ListItem("45", "45");
         }

@@ -7,8 +7,7 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
+    public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblcfax() {

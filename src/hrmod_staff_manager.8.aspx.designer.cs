@@ -1199,5 +1199,25 @@ namespace ASP {
             #line hidden
             return @__ctrl;
         }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlJournalPub1() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.JournalPub1 = @__ctrl;
+            @__ctrl.ID = "JournalPub1";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnjournaladd() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnjournaladd = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnjournaladd";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
     }
 }

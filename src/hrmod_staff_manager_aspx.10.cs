@@ -12,7 +12,6 @@ namespace ASP {
     using AjaxControlToolkit;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class hrmod_staff_manager_aspx : Staff_Manager, System.Web.IHttpHandler {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender36() {

@@ -13,7 +13,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
 
-    [CompilerGlobalScope()]
     public partial class hrmod_staff_manager_aspx : Staff_Manager, IHttpHandler {
         
         #region DataBinding
@@ -798,5 +797,34 @@ namespace ASP {
             return __ctrl;
         }
         #endregion
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control330() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control334() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control341() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control342() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            return @__ctrl;
+        }
     }
 }

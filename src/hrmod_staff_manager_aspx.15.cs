@@ -6,7 +6,6 @@ using Color = System.Drawing.Color;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScope]
     public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler
     {
         /// <summary>

@@ -9,8 +9,7 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
+    public partial class hrmod_staff_manager_aspx : global::Staff_Manager, System.Web.IHttpHandler {
         
         #region Control Rendering
         
@@ -724,6 +723,65 @@ namespace ASP {
         }
         #pragma warning restore 1591
         #endregion
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_stfscode() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_stfscode = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_stfscode";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_bank() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_bank = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rdb_bank";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_college() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_college = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rdb_college";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_loan() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_loan = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rdb_loan";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_policy() {
+            global::System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+            this.rdb_policy = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rdb_policy";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_scode() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_scode = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_scode";
+            return @__ctrl;
+        }
     }
 }
 

@@ -962,5 +962,23 @@ private System.Web.UI.WebControls.Label __BuildControllbl_rldate() {
 	return __ctrl;
 }
 #endregion
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv7() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div7 = @__ctrl;
+            @__ctrl.ID = "Div7";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ImageButton __BuildControlImageButton8() {
+            global::System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ImageButton();
+            this.ImageButton8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ImageButton8";
+            return @__ctrl;
+        }
 }
 }

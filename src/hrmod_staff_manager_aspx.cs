@@ -56,6 +56,45 @@ namespace ASP
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlTree(hrmod_staff_manager_aspx __ctrl)
+        {
+            __ctrl.MasterPageFile = "~/HRMOD/HRSubSiteMaster.master";
+            this.InitializeCulture();
+            this.AddContentTemplate("head", new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
+            this.AddContentTemplate("MainContent", new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControlContent2)));
+        }
+
+        private void __RenderContent2(global::System.Web.UI.HtmlTextWriter __w, global::System.Web.UI.Control parameterContainer)
+        {
+            foreach (global::System.Web.UI.Control child in parameterContainer.Controls)
+            {
+                child.RenderControl(__w);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(__stringResource, 0);
+            this.__BuildControlTree(this);
+            this.AddWrappedFileDependencies(__fileDependencies);
+            this.Request.ValidateInput();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override int GetTypeHashCode()
+        {
+            return 1158435913;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override void ProcessRequest(global::System.Web.HttpContext context)
+        {
+            base.ProcessRequest(context);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlContent1(global::System.Web.UI.Control __ctrl)
         {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));

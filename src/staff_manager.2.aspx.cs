@@ -693,5 +693,73 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </center>\r\n                                "));
             return @__ctrl;
         }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control247() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control251() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control255() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control260() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control265() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control270() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control276() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell();
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblrefreshpone1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblrefreshpone1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblrefreshpone1";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_refresphoneno() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_refresphoneno = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_refresphoneno";
+            return @__ctrl;
+        }
     }
 }
