@@ -816,7 +816,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_photoadd";
             @__ctrl.Text = "Add Photo";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; margin-left: 890px; margin-top: 0px;\r\n                                        font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 890px; margin-top: 0px;\r\n                                        font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
             
             #line 1065 "hrmod_staff_manager.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_photoadd_OnClick);

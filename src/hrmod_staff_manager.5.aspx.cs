@@ -25,7 +25,7 @@ namespace ASP
             fieldset.ID = "callfilter";
             // The style holds embedded line breaks from the markup. Browsers treat them as
             // whitespace inside the style attribute.
-            fieldset.Attributes["style"] = "background-color: #0ca6ca; border: 1px solid #ccc;\r\n                        border-radius: 10px; box-shadow: 0 0 8px #999999; height: 40px; margin-left: 0px;\r\n                        margin-top: 8px; padding: 1em; margin-left: 0px; width: 850px;";
+            fieldset.Attributes["style"] = "background-color: #0ca6ca; border: 1px solid #ccc;\r\n                        border-radius: 10px; box-shadow: 0 0 8px #999999; height: 40px;\r\n                        margin-top: 8px; padding: 1em; margin-left: 0px; width: 850px;";
             // The order of these AddParsedSubObject calls is the order the children render in.
             // Each literal closes one table cell and opens the next, so every control lands in its
             // own cell. Moving or dropping a call leaves the table markup unbalanced.

@@ -725,10 +725,12 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlstaff() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
             this.staff = @__ctrl;
             @__ctrl.ID = "staff";
             @__ctrl.Visible = false;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControltab1());
             return @__ctrl;
         }
     }

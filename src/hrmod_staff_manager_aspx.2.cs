@@ -268,7 +268,7 @@ namespace ASP {
             // nothing is rendered until page code sets Visible to true.
             @__ctrl.Visible = false;
             @__ctrl.Attributes["style"] = "background-color: #0ca6ca;\r\n                    border: 1px solid #ccc; border-radius: 10px; box-shadow: 0 0 8px #999999; height: auto;\r\n" +
-                "                    margin-left: 0px; margin-top: 8px; padding: 1em; margin-left: 0px; width: 924px;";
+                "                    margin-top: 8px; padding: 1em; margin-left: 0px; width: 924px;";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The markup around the controls comes from a page resource in consecutive slices
             // given as offset and length: 0+458 ends at 458, 458+576 ends at 1034, 1034+292 ends

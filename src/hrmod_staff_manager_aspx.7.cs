@@ -708,10 +708,6 @@ namespace ASP {
             // the UpdatePanel initialises, so this order is not significant.
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control180));
             @__ctrl.ID = "personalupdate";
-            // A height of 0 with margin-top 240px reserves vertical space. panelcontactcollaps
-            // pulls back up by 250px, so changing one offset without the other moves the contact
-            // header.
-            @__ctrl.Attributes["style"] = "height: 0px; margin-top: 240px;";
             return @__ctrl;
         }
         

@@ -595,7 +595,7 @@ namespace ASP {
             // reach the browser. Client script cannot find them until server code sets this to
             // true.
             @__ctrl.Visible = false;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 400px;\r\n                                                    border-color: Gray; border-width: 2px; top: 597px; left: 739px; border-width: thin;\r\n" +
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 400px;\r\n                                                    border-color: Gray; top: 597px; left: 739px; border-width: thin;\r\n" +
                         "                                                    height: 300px; background-color: #ffccff; margin-top: 0p" +
                         "x;");
             // Rows are attached after Visible is set false. The whole subtree is still built

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/HR/hrsitemaster.master" AutoEventWireup="true" CodeFile="hrmod_staff_manager.aspx.cs"
+<%@ Page Title="" Language="C#" MasterPageFile="~/HR/hrsitemaster.master" AutoEventWireup="true"
     Inherits="Staff_Manager" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="cph_main" runat="server">
@@ -10,7 +10,7 @@
         <br />
         <fieldset id="filterstf" runat="server" visible="false" style="background-color: #0ca6ca;
                             border: 1px solid #ccc; border-radius: 10px; box-shadow: 0 0 8px #999999; height: 35px;
-                            margin-left: 0px; margin-top: 8px; padding: 1em; margin-left: 0px; width: 930px;">
+                            margin-top: 8px; padding: 1em; margin-left: 0px; width: 930px;">
                             <table>
                                 <tr>
                                     <td>
