@@ -26,3 +26,33 @@ CREATE TABLE IF NOT EXISTS staff_type (
     stype_name VARCHAR(100) NOT NULL,
     FOREIGN KEY (college_code) REFERENCES college (college_code) ON DELETE CASCADE
 );
+
+-- Applicants: every list of the applicant modes reads this table; the application form adds its columns.
+CREATE TABLE IF NOT EXISTS applicant (
+    appl_id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_no VARCHAR(20) NOT NULL UNIQUE,
+    college_code INT NOT NULL,
+    appl_date DATE NOT NULL,
+    appl_name VARCHAR(100) NOT NULL,
+    dept_code INT NULL,
+    desig_code INT NULL,
+    stype_code INT NULL,
+    status VARCHAR(20) NOT NULL DEFAULT 'Applied',
+    FOREIGN KEY (college_code) REFERENCES college (college_code)
+);
+
+-- Staff: every list of the staff modes reads this table; appointment adds its columns.
+CREATE TABLE IF NOT EXISTS staff (
+    staff_id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_code VARCHAR(20) NOT NULL UNIQUE,
+    appl_id INT NULL,
+    college_code INT NOT NULL,
+    staff_name VARCHAR(100) NOT NULL,
+    dept_code INT NULL,
+    desig_code INT NULL,
+    stype_code INT NULL,
+    join_date DATE NULL,
+    status VARCHAR(20) NOT NULL DEFAULT 'Active',
+    FOREIGN KEY (college_code) REFERENCES college (college_code),
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id)
+);

@@ -922,6 +922,74 @@ namespace ASP
             @__ctrl.CompletionListItemCssClass = "txtsearchpan";
             return @__ctrl;
         }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control29() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControltxtappstfname());
+            @__parser.AddParsedSubObject(this.__BuildControlAutoCompleteExtender13());
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_addnew() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_addnew = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_addnew";
+            @__ctrl.Text = "Add New";
+            @__ctrl.CssClass = "textbox textbox1 btn2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new global::System.EventHandler(this.btn_addnew_Click);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control30() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_addnew());
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control25(global::System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control26());
+            __ctrl.Add(this.__BuildControl__control27());
+            __ctrl.Add(this.__BuildControl__control28());
+            __ctrl.Add(this.__BuildControl__control29());
+            __ctrl.Add(this.__BuildControl__control30());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control24() {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            this.__BuildControl__control25(@__ctrl.Cells);
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control13(global::System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control14());
+            __ctrl.Add(this.__BuildControl__control24());
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTable __BuildControltab2() {
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTable();
+            this.tab2 = @__ctrl;
+            @__ctrl.ID = "tab2";
+            this.__BuildControl__control13(@__ctrl.Rows);
+            return @__ctrl;
+        }
     }
 }
 

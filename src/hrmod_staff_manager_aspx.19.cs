@@ -713,12 +713,133 @@ namespace ASP {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlrptprint17() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+        private System.Web.UI.WebControls.Label __BuildControllbl_validation17() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_validation17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_validation17";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "Please Enter Your Report Name";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_rptname17() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_rptname17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_rptname17";
+            @__ctrl.Text = "Report Name";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: Book Antiqua;\r\n                    font-size: medium;");
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_excelname17() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_excelname17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_excelname17";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(180D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "display1()");
+            @__ctrl.CssClass = "textbox txtheight2 txtcapitalize";
+            string[] @__ctrl_Font_fonts = new string[1];
+            @__ctrl_Font_fonts[0] = "Book Antiqua";
+            @__ctrl.Font.Names = @__ctrl_Font_fonts;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_excel17() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_excel17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_excel17";
+            @__ctrl.Text = "Export To Excel";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(127D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox btn2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                    font-family: Book Antiqua; font-size: medium;");
+            @__ctrl.Click += new System.EventHandler(this.btn_excel17_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender103() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender103 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender103";
+            @__ctrl.TargetControlID = "txt_excelname17";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_printmaster17() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_printmaster17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_printmaster17";
+            @__ctrl.Text = "Print";
+            @__ctrl.CssClass = "textbox textbox1";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(60D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                    font-family: Book Antiqua; font-size: medium;");
+            @__ctrl.Click += new System.EventHandler(this.btn_printmaster17_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private usercontrols_printmaster_ascx __BuildControlPrintmaster9() {
+            usercontrols_printmaster_ascx @__ctrl;
+            @__ctrl = new usercontrols_printmaster_ascx();
+            this.Printmaster9 = @__ctrl;
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "Printmaster9";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlrptprint17() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.rptprint17 = @__ctrl;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ID = "rptprint17";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: bold;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbl_validation17();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<br />\r\n                "));
+            System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControllbl_rptname17();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_excelname17();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.WebControls.Button __ctrl4 = this.__BuildControlbtn_excel17();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl5 = this.__BuildControlFilteredTextBoxExtender103();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.WebControls.Button __ctrl6 = this.__BuildControlbtn_printmaster17();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            usercontrols_printmaster_ascx __ctrl7 = this.__BuildControlPrintmaster9();
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
             return @__ctrl;
         }
 
@@ -730,7 +851,9 @@ namespace ASP {
             @__ctrl.ID = "staff";
             @__ctrl.Visible = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__ctrl.Attributes["style"] = "background-color: #0ca6ca; border: 1px solid #ccc; border-radius: 10px; box-shadow: 0 0 8px #999999; height: auto; margin-top: 8px; padding: 1em; margin-left: 0px; width: 924px;";
             @__parser.AddParsedSubObject(this.__BuildControltab1());
+            @__parser.AddParsedSubObject(this.__BuildControltab2());
             return @__ctrl;
         }
     }

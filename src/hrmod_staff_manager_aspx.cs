@@ -66,6 +66,7 @@ namespace ASP
 
         private void __RenderContent2(global::System.Web.UI.HtmlTextWriter __w, global::System.Web.UI.Control parameterContainer)
         {
+            __w.Write(PageScript);
             foreach (global::System.Web.UI.Control child in parameterContainer.Controls)
             {
                 child.RenderControl(__w);

@@ -10,10 +10,6 @@ public partial class Staff_Manager
     {
     }
 
-    protected void cb_dept_CheckedChange(object sender, EventArgs e)
-    {
-    }
-
     protected void txt_popfd_OnTextChanged(object sender, EventArgs e)
     {
     }

@@ -11,22 +11,33 @@ using DravanoDataAccess;
 /// </summary>
 public partial class Staff_Manager : Page, IRequiresSessionState
 {
+    /// <summary>The page's own client functions, rendered before its content.</summary>
+    protected const string PageScript = @"<script type=""text/javascript"">
+function hideAll(part) {
+    var labels = document.getElementsByTagName('span');
+    for (var i = 0; i < labels.length; i++) { if (labels[i].id.indexOf(part) >= 0) labels[i].style.display = 'none'; }
+}
+function display() { hideAll('_lbl_validation'); hideAll('_lblValStudRep'); }
+function display1() { hideAll('_lbl_validation'); }
+</script>";
+
     private readonly DAccess2 d2 = new DAccess2();
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (IsPostBack)
+        if (btn_application == null)
         {
             return;
         }
-        if (btn_application != null)
+        ScriptManager scripts = ScriptManager.GetCurrent(this);
+        // The filter's pick lists sit in update panels; their changes reload the list outside them, so they post back whole.
+        foreach (Control filter in new Control[] { cb_dept, cbl_dept, cb_desig, cbl_desig, cb_stype, cbl_stype, cbaddstatus, cbladdstatus })
         {
-            foreach (Button mode in new[] { btn_application, btn_cletter, btn_selection, btn_appointment, btn_transfer, btn_relieve, btn_appraisal, btn_promotion, btn_increment, btn_loan })
-            {
-                mode.Visible = true;
-            }
-            staff.Visible = true;
-            BindCollege(ddlcollege);
+            scripts.RegisterPostBackControl(filter);
+        }
+        if (!IsPostBack)
+        {
+            InitStaffList();
         }
     }
 

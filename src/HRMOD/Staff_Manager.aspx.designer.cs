@@ -3094,4 +3094,22 @@ public partial class Staff_Manager {
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.UpdatePanel UpdatePanel31;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlTable tab2;
+    
+    protected global::System.Web.UI.WebControls.Button btn_addnew;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_validation17;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_rptname17;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_excelname17;
+    
+    protected global::System.Web.UI.WebControls.Button btn_excel17;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender103;
+    
+    protected global::System.Web.UI.WebControls.Button btn_printmaster17;
+    
+    protected global::Usercontrols_PrintMaster Printmaster9;
 }

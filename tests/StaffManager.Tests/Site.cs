@@ -39,6 +39,13 @@ namespace StaffManager.Tests
             return this;
         }
 
+        /// <summary>Ticks a check box as a browser does: it posts the value the input carries.</summary>
+        public Browser Tick(string id)
+        {
+            Match input = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(Name(id)) + "\"[^>]*>");
+            return Set(id, Attr(input.Value, "value") ?? "on");
+        }
+
         public Browser Unset(string id)
         {
             Fields.Remove(Name(id));
@@ -94,7 +101,7 @@ namespace StaffManager.Tests
 
         public static string Name(string id)
         {
-            return id.Contains("$") ? id : Prefix + id;
+            return id.StartsWith("ctl00$") ? id : Prefix + id;
         }
 
         public static string ClientId(string id)
@@ -113,7 +120,9 @@ namespace StaffManager.Tests
             Html = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                throw new InvalidOperationException("HTTP " + (int)response.StatusCode + ": " + Regex.Replace(Html, "<[^>]+>", " "));
+                string text = HttpUtility.HtmlDecode(Regex.Replace(Html, "<[^>]+>", " "));
+                int at = text.IndexOf("Application Exception", StringComparison.Ordinal);
+                throw new InvalidOperationException("HTTP " + (int)response.StatusCode + ": " + (at < 0 ? text : text.Substring(at, Math.Min(1500, text.Length - at))));
             }
             Fields = new Dictionary<string, string>();
             foreach (Match input in Regex.Matches(Html, "<input[^>]*>"))
@@ -121,7 +130,7 @@ namespace StaffManager.Tests
                 string tag = input.Value;
                 string name = Attr(tag, "name");
                 string type = (Attr(tag, "type") ?? "text").ToLowerInvariant();
-                if (name == null || type == "submit" || type == "image" || type == "button" || type == "file")
+                if (name == null || type == "submit" || type == "image" || type == "button" || type == "file" || Regex.IsMatch(tag, "\\sdisabled="))
                 {
                     continue;
                 }
@@ -133,6 +142,10 @@ namespace StaffManager.Tests
             }
             foreach (Match select in Regex.Matches(Html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
+                if (Regex.IsMatch(select.Value.Substring(0, select.Value.IndexOf('>')), "\\sdisabled="))
+                {
+                    continue;
+                }
                 Match selected = Regex.Match(select.Groups[2].Value, "<option[^>]*selected=\"selected\"[^>]*value=\"([^\"]*)\"");
                 Match first = Regex.Match(select.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
                 if (selected.Success || first.Success)
