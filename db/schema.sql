@@ -56,3 +56,11 @@ CREATE TABLE IF NOT EXISTS staff (
     FOREIGN KEY (college_code) REFERENCES college (college_code),
     FOREIGN KEY (appl_id) REFERENCES applicant (appl_id)
 );
+
+-- Lookup values of the page's drop-down lists ("+" adds a typed value, "-" removes the selected one), by category.
+CREATE TABLE IF NOT EXISTS lookup_value (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    category VARCHAR(50) NOT NULL,
+    value VARCHAR(200) NOT NULL,
+    UNIQUE KEY (category, value)
+);

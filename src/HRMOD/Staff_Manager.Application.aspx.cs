@@ -6,6 +6,13 @@ using FarPoint.Web.Spread;
 // Application form (App_div): personal details, contact, family, qualification, experience.
 public partial class Staff_Manager
 {
+    private const string ApplicationScript = "";
+
+    // The profile sections' rows are saved, loaded and cleared with the application.
+    partial void SaveProfile(long applId);
+    partial void LoadProfile(long applId);
+    partial void ClearProfile();
+
     protected void btnaddp_Click(object sender, EventArgs e)
     {
     }

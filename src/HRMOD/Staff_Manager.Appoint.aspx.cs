@@ -6,6 +6,8 @@ using FarPoint.Web.Spread;
 // Appointment, photo, signature, licence, certificates, staff's children.
 public partial class Staff_Manager
 {
+    private const string AppointScript = "";
+
     protected void ddl_payscale_OnSelectedIndexChanged(object sender, EventArgs e)
     {
     }

@@ -6,13 +6,7 @@ using FarPoint.Web.Spread;
 // Call letter and selection.
 public partial class Staff_Manager
 {
-    protected void btn_plusAdd1_OnClick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_Plusexit1_OnClick(object sender, EventArgs e)
-    {
-    }
+    private const string CallSelectScript = "";
 
     protected void ImageButton13_Click(object sender, EventArgs e)
     {

@@ -15,6 +15,15 @@ using FarPoint.Web.Spread;
 // Staff list: mode bar, filters, lists, column order, reports.
 public partial class Staff_Manager
 {
+    private const string ListScript = @"
+function hideAll(part) {
+    var labels = document.getElementsByTagName('span');
+    for (var i = 0; i < labels.length; i++) { if (labels[i].id.indexOf(part) >= 0) labels[i].style.display = 'none'; }
+}
+function display() { hideAll('_lbl_validation'); hideAll('_lblValStudRep'); }
+function display1() { hideAll('_lbl_validation'); }
+";
+
     // The ten modes in the order of the mode bar; the arrays below follow the same order.
     private static readonly string[] Modes = { "application", "cletter", "selection", "appointment", "transfer", "relieve", "appraisal", "promotion", "increment", "loan" };
     private static readonly string[] Titles = { "Application", "Call Letter", "Selection", "Appointment", "Transfer", "Relieve", "Appraisal", "Promotion", "Increment", "Staff Loan" };
@@ -128,6 +137,7 @@ public partial class Staff_Manager
             popup.Visible = false;
         }
         LoadList();
+        OnModeSwitched(mode);
     }
 
     protected void btn_application_OnClick(object sender, EventArgs e)
@@ -338,7 +348,9 @@ public partial class Staff_Manager
     {
         if (mode == 9)
         {
-            return ReadLoanList();
+            DataTable loans = null;
+            ReadLoanList(ref loans);
+            return loans;
         }
         Where where = new Where();
         where.Add("x.college_code = {0}", ddlcollege.SelectedValue);
@@ -396,12 +408,6 @@ public partial class Staff_Manager
         sql += "LEFT JOIN department d ON d.dept_code = x.dept_code LEFT JOIN designation g ON g.desig_code = x.desig_code "
             + "LEFT JOIN staff_type t ON t.stype_code = x.stype_code" + where.Sql + " ORDER BY 1";
         return d2.Select(sql, where.Values.ToArray());
-    }
-
-    /// <summary>The loan mode's list; the loan section reads it.</summary>
-    private DataTable ReadLoanList()
-    {
-        return null;
     }
 
     /// <summary>A WHERE clause whose values go in as parameters; {0}, {1} in a condition are its own values.</summary>
@@ -668,7 +674,34 @@ public partial class Staff_Manager
     {
         SelectedKey = key;
         Popups[mode].Visible = true;
+        switch (mode)
+        {
+            case 0: OpenApplication(key); break;
+            case 1: OpenCallLetter(key); break;
+            case 2: OpenSelection(key); break;
+            case 3: OpenAppointment(key); break;
+            case 4: OpenTransfer(key); break;
+            case 5: OpenRelieve(key); break;
+            case 6: OpenAppraisal(key); break;
+            case 7: OpenPromotion(key); break;
+            case 8: OpenIncrement(key); break;
+            case 9: OpenLoan(key); break;
+        }
     }
+
+    // Each section fills its own pop-up: applicant modes get an application no, staff modes a staff code, loans a loan id.
+    partial void OpenApplication(string applNo);
+    partial void OpenCallLetter(string applNo);
+    partial void OpenSelection(string applNo);
+    partial void OpenAppointment(string staffCode);
+    partial void OpenTransfer(string staffCode);
+    partial void OpenRelieve(string staffCode);
+    partial void OpenAppraisal(string staffCode);
+    partial void OpenPromotion(string staffCode);
+    partial void OpenIncrement(string staffCode);
+    partial void OpenLoan(string loanId);
+    partial void OnModeSwitched(int mode);
+    partial void ReadLoanList(ref DataTable list);
 
     // Reports: the block's list as an .xlsx named after the report name, or as a printable report.
     private void ExportList(int mode)

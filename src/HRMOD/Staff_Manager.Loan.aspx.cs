@@ -6,6 +6,8 @@ using FarPoint.Web.Spread;
 // Staff loan and the loan calculator.
 public partial class Staff_Manager
 {
+    private const string LoanScript = "";
+
     protected void imgpoploancalc_Click(object sender, ImageClickEventArgs e)
     {
     }

@@ -6,6 +6,8 @@ using FarPoint.Web.Spread;
 // Application profile sections and other certificates.
 public partial class Staff_Manager
 {
+    private const string ProfileScript = "";
+
     protected void btnjtitleadd_Click(object sender, EventArgs e)
     {
     }

@@ -6,6 +6,8 @@ using FarPoint.Web.Spread;
 // Transfer, relieve, promotion, increment, appraisal.
 public partial class Staff_Manager
 {
+    private const string StaffScript = "";
+
     protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
     {
     }

@@ -11,15 +11,9 @@ using DravanoDataAccess;
 /// </summary>
 public partial class Staff_Manager : Page, IRequiresSessionState
 {
-    /// <summary>The page's own client functions, rendered before its content.</summary>
-    protected const string PageScript = @"<script type=""text/javascript"">
-function hideAll(part) {
-    var labels = document.getElementsByTagName('span');
-    for (var i = 0; i < labels.length; i++) { if (labels[i].id.indexOf(part) >= 0) labels[i].style.display = 'none'; }
-}
-function display() { hideAll('_lbl_validation'); hideAll('_lblValStudRep'); }
-function display1() { hideAll('_lbl_validation'); }
-</script>";
+    /// <summary>The page's own client functions, each section's in its own file, rendered before the page's content.</summary>
+    protected const string PageScript = "<script type=\"text/javascript\">" + ListScript + ApplicationScript + ProfileScript
+        + CallSelectScript + AppointScript + StaffScript + LoanScript + "</script>";
 
     private readonly DAccess2 d2 = new DAccess2();
 
@@ -39,6 +33,64 @@ function display1() { hideAll('_lbl_validation'); }
         {
             InitStaffList();
         }
+    }
+
+    // Lookup values: the lists that "+" adds a typed value to and "-" removes the selected value from, kept by category.
+    protected void BindLookup(DropDownList list, string category)
+    {
+        list.Items.Clear();
+        list.Items.Add(new ListItem("Select", ""));
+        foreach (DataRow row in d2.Select("SELECT value FROM lookup_value WHERE category = @p0 ORDER BY value", category).Rows)
+        {
+            list.Items.Add(Convert.ToString(row[0]));
+        }
+    }
+
+    /// <summary>Adds a value to a lookup list and selects it; false when the value is empty.</summary>
+    protected bool AddLookup(string category, string value, DropDownList list)
+    {
+        value = value.Trim();
+        if (value == "")
+        {
+            return false;
+        }
+        d2.Execute("INSERT IGNORE INTO lookup_value (category, value) VALUES (@p0, @p1)", category, value);
+        BindLookup(list, category);
+        list.SelectedValue = value;
+        return true;
+    }
+
+    /// <summary>Removes the selected value of a lookup list.</summary>
+    protected void RemoveLookup(string category, DropDownList list)
+    {
+        if (list.SelectedValue != "")
+        {
+            d2.Execute("DELETE FROM lookup_value WHERE category = @p0 AND value = @p1", category, list.SelectedValue);
+            BindLookup(list, category);
+        }
+    }
+
+    /// <summary>Opens the Plus1 add-a-value pop-up for a lookup list.</summary>
+    protected void ShowPlus1(string caption, string category, DropDownList list)
+    {
+        lbl_header1.Text = caption;
+        txt_add2.Text = "";
+        ViewState["plus1"] = category + "|" + list.UniqueID;
+        Plus1.Visible = true;
+    }
+
+    protected void btn_plusAdd1_OnClick(object sender, EventArgs e)
+    {
+        string[] target = ((string)ViewState["plus1"]).Split('|');
+        if (AddLookup(target[0], txt_add2.Text, (DropDownList)FindControl(target[1])))
+        {
+            Plus1.Visible = false;
+        }
+    }
+
+    protected void btn_Plusexit1_OnClick(object sender, EventArgs e)
+    {
+        Plus1.Visible = false;
     }
 
     private void BindCollege(DropDownList list)
