@@ -64,3 +64,51 @@ CREATE TABLE IF NOT EXISTS lookup_value (
     value VARCHAR(200) NOT NULL,
     UNIQUE KEY (category, value)
 );
+
+-- Transfer, relieve, promotion, increment, appraisal: each staff member's history of changes in standing.
+CREATE TABLE IF NOT EXISTS staff_transfer (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_id INT NOT NULL,
+    transfer_date DATE NOT NULL,
+    old_staff_code VARCHAR(20) NOT NULL,
+    new_staff_code VARCHAR(20) NULL,
+    from_college INT NOT NULL,
+    from_dept INT NULL,
+    from_desig INT NULL,
+    to_college INT NOT NULL,
+    to_dept INT NOT NULL,
+    to_desig INT NOT NULL,
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS staff_relieve (
+    staff_id INT PRIMARY KEY,
+    relieve_date DATE NOT NULL,
+    reason VARCHAR(200) NOT NULL DEFAULT '',
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS staff_promotion (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_id INT NOT NULL,
+    promotion_date DATE NOT NULL,
+    from_desig INT NULL,
+    to_desig INT NOT NULL,
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS staff_increment (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_id INT NOT NULL,
+    increment_date DATE NOT NULL,
+    amount DECIMAL(12, 2) NOT NULL,
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS staff_appraisal (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_id INT NOT NULL,
+    period VARCHAR(50) NOT NULL,
+    remarks VARCHAR(500) NOT NULL DEFAULT '',
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);

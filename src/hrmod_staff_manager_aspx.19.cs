@@ -633,26 +633,6 @@ namespace ASP {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAppraisal() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.Appraisal = @__ctrl;
-            @__ctrl.ID = "Appraisal";
-            @__ctrl.Visible = false;
-            return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlIncrement() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.Increment = @__ctrl;
-            @__ctrl.ID = "Increment";
-            @__ctrl.Visible = false;
-            return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlInternal() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -668,26 +648,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Plus = @__ctrl;
             @__ctrl.ID = "Plus";
-            @__ctrl.Visible = false;
-            return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPromotion() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.Promotion = @__ctrl;
-            @__ctrl.ID = "Promotion";
-            @__ctrl.Visible = false;
-            return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRelieve() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.Relieve = @__ctrl;
-            @__ctrl.ID = "Relieve";
             @__ctrl.Visible = false;
             return @__ctrl;
         }

@@ -961,6 +961,875 @@ private System.Web.UI.WebControls.Label __BuildControllbl_rldate() {
 	
 	return __ctrl;
 }
+
+/// <summary>
+/// Builds the Relieve Entry pop-up on the Transfer pattern: the staff member, the relieve date (its
+/// caption ends in lbl_rldate), the reason and Save.
+/// </summary>
+private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlRelieve() {
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	this.Relieve = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.Relieve;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "Relieve";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+	
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton2();
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Relieve Entry</span><div style=""height: 300px; width: 1000px;
+                        border: 5px solid #0CA6CA; background-color: White; border-top: 0px; position: absolute;
+                        margin-top: 65px; margin-left: -500px; box-shadow: 0px 0px 8px #999999; border-top-style: none;
+                        border-radius: 10px;"">
+                        <table style=""margin-left: 30px;"">
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Code</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControltxt_stfrelcode();
+	__parser.AddParsedSubObject(__ctrl2);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Name</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_stfrelname();
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Relieve</span>"));
+	
+	System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControllbl_rldate();
+	__parser.AddParsedSubObject(__ctrl4);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl5 = this.__BuildControltxt_rldate();
+	__parser.AddParsedSubObject(__ctrl5);
+	
+	AjaxControlToolkit.CalendarExtender __ctrl6 = this.__BuildControlcaldatestart1();
+	__parser.AddParsedSubObject(__ctrl6);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<span style=""color: Red;"">*</span>
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Reason</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl7 = this.__BuildControltxt_rlreason();
+	__parser.AddParsedSubObject(__ctrl7);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                        </table>
+                        <br />
+                        <center>
+                            "));
+	
+	System.Web.UI.WebControls.Button __ctrl8 = this.__BuildControlbtn_rlsave();
+	__parser.AddParsedSubObject(__ctrl8);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                    </div>
+            "));
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Relieve date, dd/MM/yyyy; btn_rlsave_OnClick checks it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_rldate() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_rldate = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_rldate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_rldate";
+	__ctrl.CssClass = "textbox textbox1 txtheight3";
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Calendar of txt_rldate; it writes dd/MM/yyyy like caldatestart.
+/// </summary>
+private AjaxControlToolkit.CalendarExtender __BuildControlcaldatestart1() {
+	AjaxControlToolkit.CalendarExtender __ctrl;
+	
+	this.caldatestart1 = new AjaxControlToolkit.CalendarExtender();
+	
+	__ctrl = this.caldatestart1;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "caldatestart1";
+	__ctrl.TargetControlID = "txt_rldate";
+	__ctrl.Format = "dd/MM/yyyy";
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Reason for relieving.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_rlreason() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_rlreason = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_rlreason;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_rlreason";
+	__ctrl.CssClass = "textbox textbox1 txtheight3";
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.MaxLength = 200;
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Save button. Its click posts back to btn_rlsave_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_rlsave() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_rlsave = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_rlsave;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_rlsave";
+	__ctrl.Text = "Save";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_rlsave_OnClick);
+	
+	return __ctrl;
+}
+#endregion
+
+#region Promotion
+/// <summary>
+/// Builds the Promotion Entry pop-up on the Transfer pattern: the staff member, the promotion date,
+/// the new designation and Save.
+/// </summary>
+private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlPromotion() {
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	this.Promotion = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.Promotion;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "Promotion";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+	
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton3();
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Promotion Entry</span><div style=""height: 300px; width: 1000px;
+                        border: 5px solid #0CA6CA; background-color: White; border-top: 0px; position: absolute;
+                        margin-top: 65px; margin-left: -500px; box-shadow: 0px 0px 8px #999999; border-top-style: none;
+                        border-radius: 10px;"">
+                        <table style=""margin-left: 30px;"">
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Code</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControltxt_stfpromcode();
+	__parser.AddParsedSubObject(__ctrl2);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Name</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_stfpromname();
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Promotion Date</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl4 = this.__BuildControltxt_promdate();
+	__parser.AddParsedSubObject(__ctrl4);
+	
+	AjaxControlToolkit.CalendarExtender __ctrl5 = this.__BuildControlcaldatestart2();
+	__parser.AddParsedSubObject(__ctrl5);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<span style=""color: Red;"">*</span>
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">To Designation</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.DropDownList __ctrl6 = this.__BuildControlddl_promdesig();
+	__parser.AddParsedSubObject(__ctrl6);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                        </table>
+                        <br />
+                        <center>
+                            "));
+	
+	System.Web.UI.WebControls.Button __ctrl7 = this.__BuildControlbtn_promsave();
+	__parser.AddParsedSubObject(__ctrl7);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                    </div>
+            "));
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Close button of the Promotion pop-up. Its click posts back to ImageButton3_Click.
+/// </summary>
+private System.Web.UI.WebControls.ImageButton __BuildControlImageButton3() {
+	System.Web.UI.WebControls.ImageButton __ctrl;
+	
+	this.ImageButton3 = new System.Web.UI.WebControls.ImageButton();
+	
+	__ctrl = this.ImageButton3;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ImageButton3";
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ImageUrl = "../images/close.png";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 39px; margin-left: 395px;");
+	__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton3_Click);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff code of the person promoted; only server code sets it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfpromcode() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfpromcode = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfpromcode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfpromcode";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfpromname() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfpromname = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfpromname;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfpromname";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Promotion date, dd/MM/yyyy; btn_promsave_OnClick checks it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_promdate() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_promdate = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_promdate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_promdate";
+	__ctrl.CssClass = "textbox txtheight1";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Calendar of txt_promdate; it writes dd/MM/yyyy like caldatestart.
+/// </summary>
+private AjaxControlToolkit.CalendarExtender __BuildControlcaldatestart2() {
+	AjaxControlToolkit.CalendarExtender __ctrl;
+	
+	this.caldatestart2 = new AjaxControlToolkit.CalendarExtender();
+	
+	__ctrl = this.caldatestart2;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "caldatestart2";
+	__ctrl.TargetControlID = "txt_promdate";
+	__ctrl.Format = "dd/MM/yyyy";
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// The designations of the staff member's college.
+/// </summary>
+private System.Web.UI.WebControls.DropDownList __BuildControlddl_promdesig() {
+	System.Web.UI.WebControls.DropDownList __ctrl;
+	
+	this.ddl_promdesig = new System.Web.UI.WebControls.DropDownList();
+	
+	__ctrl = this.ddl_promdesig;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ddl_promdesig";
+	__ctrl.CssClass = "textbox txtheight3";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 250px;");
+	
+	__ctrl.Font.Bold = true;
+	__ctrl.Font.Names = new string[] {
+			"Book Antiqua"};
+	__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Save button. Its click posts back to btn_promsave_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_promsave() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_promsave = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_promsave;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_promsave";
+	__ctrl.Text = "Save";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_promsave_OnClick);
+	
+	return __ctrl;
+}
+#endregion
+
+#region Increment
+/// <summary>
+/// Builds the Increment Entry pop-up on the Transfer pattern: the staff member, the increment date,
+/// the increment amount and Save.
+/// </summary>
+private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlIncrement() {
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	this.Increment = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.Increment;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "Increment";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+	
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton4();
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Increment Entry</span><div style=""height: 300px; width: 1000px;
+                        border: 5px solid #0CA6CA; background-color: White; border-top: 0px; position: absolute;
+                        margin-top: 65px; margin-left: -500px; box-shadow: 0px 0px 8px #999999; border-top-style: none;
+                        border-radius: 10px;"">
+                        <table style=""margin-left: 30px;"">
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Code</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControltxt_stfinccode();
+	__parser.AddParsedSubObject(__ctrl2);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Name</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_stfincname();
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Increment Date</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl4 = this.__BuildControltxt_incdate();
+	__parser.AddParsedSubObject(__ctrl4);
+	
+	AjaxControlToolkit.CalendarExtender __ctrl5 = this.__BuildControlcaldatestart3();
+	__parser.AddParsedSubObject(__ctrl5);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<span style=""color: Red;"">*</span>
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Increment Amount</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl6 = this.__BuildControltxt_incamt();
+	__parser.AddParsedSubObject(__ctrl6);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<span style=""color: Red;"">*</span>
+                                </td>
+                            </tr>
+                        </table>
+                        <br />
+                        <center>
+                            "));
+	
+	System.Web.UI.WebControls.Button __ctrl7 = this.__BuildControlbtn_incsave();
+	__parser.AddParsedSubObject(__ctrl7);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                    </div>
+            "));
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Close button of the Increment pop-up. Its click posts back to ImageButton4_Click.
+/// </summary>
+private System.Web.UI.WebControls.ImageButton __BuildControlImageButton4() {
+	System.Web.UI.WebControls.ImageButton __ctrl;
+	
+	this.ImageButton4 = new System.Web.UI.WebControls.ImageButton();
+	
+	__ctrl = this.ImageButton4;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ImageButton4";
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ImageUrl = "../images/close.png";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 39px; margin-left: 395px;");
+	__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton4_Click);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff code of the person given the increment; only server code sets it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfinccode() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfinccode = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfinccode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfinccode";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfincname() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfincname = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfincname;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfincname";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Increment date, dd/MM/yyyy; btn_incsave_OnClick checks it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_incdate() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_incdate = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_incdate;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_incdate";
+	__ctrl.CssClass = "textbox txtheight1";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Calendar of txt_incdate; it writes dd/MM/yyyy like caldatestart.
+/// </summary>
+private AjaxControlToolkit.CalendarExtender __BuildControlcaldatestart3() {
+	AjaxControlToolkit.CalendarExtender __ctrl;
+	
+	this.caldatestart3 = new AjaxControlToolkit.CalendarExtender();
+	
+	__ctrl = this.caldatestart3;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "caldatestart3";
+	__ctrl.TargetControlID = "txt_incdate";
+	__ctrl.Format = "dd/MM/yyyy";
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Increment amount; btn_incsave_OnClick checks it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_incamt() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_incamt = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_incamt;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_incamt";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.MaxLength = 12;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Save button. Its click posts back to btn_incsave_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_incsave() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_incsave = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_incsave;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_incsave";
+	__ctrl.Text = "Save";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_incsave_OnClick);
+	
+	return __ctrl;
+}
+#endregion
+
+#region Appraisal
+/// <summary>
+/// Builds the Appraisal Entry pop-up on the Transfer pattern: the staff member, the period appraised,
+/// the remarks and Save.
+/// </summary>
+private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAppraisal() {
+	System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+	
+	this.Appraisal = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+	
+	__ctrl = this.Appraisal;
+	
+	__ctrl.TemplateControl = this;
+	
+	__ctrl.ID = "Appraisal";
+	__ctrl.Visible = false;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+	
+	System.Web.UI.IParserAccessor __parser = __ctrl;
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                "));
+	
+	System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton5();
+	__parser.AddParsedSubObject(__ctrl1);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                <span class=""fontstyleheader"" style=""color: indigo; position: absolute; margin-top: 239px;
+                    margin-left: -165px;"">Appraisal Entry</span><div style=""height: 300px; width: 1000px;
+                        border: 5px solid #0CA6CA; background-color: White; border-top: 0px; position: absolute;
+                        margin-top: 65px; margin-left: -500px; box-shadow: 0px 0px 8px #999999; border-top-style: none;
+                        border-radius: 10px;"">
+                        <table style=""margin-left: 30px;"">
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Code</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControltxt_stfaprcode();
+	__parser.AddParsedSubObject(__ctrl2);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Staff Name</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_stfaprname();
+	__parser.AddParsedSubObject(__ctrl3);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                            <tr>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Period</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl4 = this.__BuildControltxt_aprperiod();
+	__parser.AddParsedSubObject(__ctrl4);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<span style=""color: Red;"">*</span>
+                                </td>
+                                <td>
+                                    <span style=""font-weight: bold; font-family: book antiqua; font-size: medium;"">Remarks</span>
+                                </td>
+                                <td>
+                                    "));
+	
+	System.Web.UI.WebControls.TextBox __ctrl5 = this.__BuildControltxt_aprremarks();
+	__parser.AddParsedSubObject(__ctrl5);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                            </tr>
+                        </table>
+                        <br />
+                        <center>
+                            "));
+	
+	System.Web.UI.WebControls.Button __ctrl6 = this.__BuildControlbtn_aprsave();
+	__parser.AddParsedSubObject(__ctrl6);
+	
+	__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        </center>
+                    </div>
+            "));
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Close button of the Appraisal pop-up. Its click posts back to ImageButton5_Click.
+/// </summary>
+private System.Web.UI.WebControls.ImageButton __BuildControlImageButton5() {
+	System.Web.UI.WebControls.ImageButton __ctrl;
+	
+	this.ImageButton5 = new System.Web.UI.WebControls.ImageButton();
+	
+	__ctrl = this.ImageButton5;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "ImageButton5";
+	__ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.Height = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+	__ctrl.ImageUrl = "../images/close.png";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 39px; margin-left: 395px;");
+	__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton5_Click);
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Staff code of the person appraised; only server code sets it.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfaprcode() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfaprcode = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfaprcode;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfaprcode";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+private System.Web.UI.WebControls.TextBox __BuildControltxt_stfaprname() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_stfaprname = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_stfaprname;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_stfaprname";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.ReadOnly = true;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Period appraised, as the user writes it (e.g. 2025-2026).
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_aprperiod() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_aprperiod = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_aprperiod;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_aprperiod";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.MaxLength = 50;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Remarks of the appraisal.
+/// </summary>
+private System.Web.UI.WebControls.TextBox __BuildControltxt_aprremarks() {
+	System.Web.UI.WebControls.TextBox __ctrl;
+	
+	this.txt_aprremarks = new System.Web.UI.WebControls.TextBox();
+	
+	__ctrl = this.txt_aprremarks;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "txt_aprremarks";
+	__ctrl.CssClass = "textbox txtheight1";
+	__ctrl.MaxLength = 500;
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; width: 200px;");
+	
+	return __ctrl;
+}
+
+/// <summary>
+/// Save button. Its click posts back to btn_aprsave_OnClick.
+/// </summary>
+private System.Web.UI.WebControls.Button __BuildControlbtn_aprsave() {
+	System.Web.UI.WebControls.Button __ctrl;
+	
+	this.btn_aprsave = new System.Web.UI.WebControls.Button();
+	
+	__ctrl = this.btn_aprsave;
+	
+	__ctrl.ApplyStyleSheetSkin(this.Page);
+	__ctrl.ID = "btn_aprsave";
+	__ctrl.Text = "Save";
+	((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; border-radius: 6px; font-family: book antiqua; font-size: medium;\r\n                                background-color: #6699ee;");
+	__ctrl.Click += new System.EventHandler(this.btn_aprsave_OnClick);
+	
+	return __ctrl;
+}
 #endregion
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv7() {

@@ -357,7 +357,7 @@ function display1() { hideAll('_lbl_validation'); }
         where.In("x.dept_code", cbl_dept);
         where.In("x.desig_code", cbl_desig);
         where.In("x.stype_code", cbl_stype);
-        string sql;
+        string sql, history = null;
         if (mode < 3)
         {
             sql = "SELECT x.appl_no AS `Application No`, DATE_FORMAT(x.appl_date, '%d/%m/%Y') AS `Application Date`, x.appl_name AS `Name`, "
@@ -386,7 +386,9 @@ function display1() { hideAll('_lbl_validation'); }
         }
         else
         {
-            sql = "SELECT x.staff_code AS `Staff Code`, x.staff_name AS `Staff Name`, d.dept_name AS `Department`, g.desig_name AS `Designation`, "
+            // Transfer, Appraisal, Promotion and Increment list their history (Staff_Manager.Staff.aspx.cs).
+            sql = StaffHistories.TryGetValue(mode, out history) ? history
+                : "SELECT x.staff_code AS `Staff Code`, x.staff_name AS `Staff Name`, d.dept_name AS `Department`, g.desig_name AS `Designation`, "
                 + "t.stype_name AS `Staff Type`, DATE_FORMAT(x.join_date, '%d/%m/%Y') AS `Date of Join`, x.status AS `Status` FROM staff x ";
             if (mode != 3 && mode != 5)
             {
@@ -406,7 +408,7 @@ function display1() { hideAll('_lbl_validation'); }
             }
         }
         sql += "LEFT JOIN department d ON d.dept_code = x.dept_code LEFT JOIN designation g ON g.desig_code = x.desig_code "
-            + "LEFT JOIN staff_type t ON t.stype_code = x.stype_code" + where.Sql + " ORDER BY 1";
+            + "LEFT JOIN staff_type t ON t.stype_code = x.stype_code" + where.Sql + " ORDER BY 1" + (history == null ? "" : ", h.id");
         return d2.Select(sql, where.Values.ToArray());
     }
 

@@ -3112,4 +3112,52 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_printmaster17;
     
     protected global::Usercontrols_PrintMaster Printmaster9;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_rldate;
+    
+    protected global::AjaxControlToolkit.CalendarExtender caldatestart1;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_rlreason;
+    
+    protected global::System.Web.UI.WebControls.Button btn_rlsave;
+    
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton3;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfpromcode;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfpromname;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_promdate;
+    
+    protected global::AjaxControlToolkit.CalendarExtender caldatestart2;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddl_promdesig;
+    
+    protected global::System.Web.UI.WebControls.Button btn_promsave;
+    
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton4;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfinccode;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfincname;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_incdate;
+    
+    protected global::AjaxControlToolkit.CalendarExtender caldatestart3;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_incamt;
+    
+    protected global::System.Web.UI.WebControls.Button btn_incsave;
+    
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton5;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfaprcode;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfaprname;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_aprperiod;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_aprremarks;
+    
+    protected global::System.Web.UI.WebControls.Button btn_aprsave;
 }
