@@ -64,3 +64,35 @@ CREATE TABLE IF NOT EXISTS lookup_value (
     value VARCHAR(200) NOT NULL,
     UNIQUE KEY (category, value)
 );
+
+-- Staff loan (Loan_add, the loan filter and list): loans and insurance policies of staff members.
+-- Its pick lists are lookup values: 'Bank' and, per bank, 'Bank <id of the bank's value>' (its branches), 'Loan Name',
+-- 'Insurance Company' and, per company, 'Insurance Company <id>' (its policies), 'Deduction'.
+CREATE TABLE IF NOT EXISTS staff_loan (
+    loan_id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_code VARCHAR(20) NOT NULL,
+    loan_type VARCHAR(10) NOT NULL,          -- Loan or Policy
+    loan_from VARCHAR(10) NOT NULL,          -- Bank or College
+    loan_date DATE NULL,
+    loan_name VARCHAR(200) NULL,
+    amount DECIMAL(15,2) NULL,
+    bank_name VARCHAR(200) NULL,
+    branch_name VARCHAR(200) NULL,
+    is_interest BOOLEAN NOT NULL DEFAULT FALSE,
+    interest_pct DECIMAL(5,2) NULL,
+    tenure_months INT NULL,
+    company_name VARCHAR(200) NULL,
+    policy_name VARCHAR(200) NULL,
+    policy_no VARCHAR(20) NULL,
+    policy_date DATE NULL,
+    policy_amount DECIMAL(15,2) NULL,
+    premium_amount DECIMAL(15,2) NULL,
+    status VARCHAR(10) NOT NULL DEFAULT 'Active',  -- Active or Closed
+    closed_date DATE NULL,
+    deduct_from_salary BOOLEAN NOT NULL DEFAULT FALSE,
+    deduction_name VARCHAR(200) NULL,
+    deduction_amount DECIMAL(15,2) NULL,
+    deduct_from VARCHAR(20) NULL,
+    remarks TEXT NULL,
+    FOREIGN KEY (staff_code) REFERENCES staff (staff_code) ON UPDATE CASCADE
+);

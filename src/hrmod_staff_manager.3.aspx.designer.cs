@@ -71,6 +71,19 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox __ctrl7;
             __ctrl7 = this.__BuildControltxt_popsname();
             __parser.AddParsedSubObject(__ctrl7);
+            // The department picker: "?" looks the staff member up in the ticked departments.
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllblpoploandept());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+            __parser.AddParsedSubObject(this.__BuildControltxtpoploandept());
+            __parser.AddParsedSubObject(this.__BuildControlpoppnldept());
+            __parser.AddParsedSubObject(this.__BuildControlPopupControlExtender12());
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                 </td>
                             </tr>
@@ -844,44 +857,77 @@ namespace ASP {
             __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return __ctrl;
         }
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        /// <summary>
+        /// __BuildControlImageButton7 内部构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton __BuildControlImageButton7() {
-            global::System.Web.UI.WebControls.ImageButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.ImageButton();
-            this.ImageButton7 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "ImageButton7";
-            return @__ctrl;
+            global::System.Web.UI.WebControls.ImageButton __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ImageButton();
+            this.ImageButton7 = __ctrl;
+            
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ImageButton7";
+            __ctrl.ImageUrl = "../images/close.png";
+            __ctrl.Attributes["Style"] = "height: 30px; width: 30px; position: absolute; margin-top: 20px; margin-left: 432px;";
+            __ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton7_Click);
+            return __ctrl;
         }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        /// <summary>
+        /// __BuildControllbl_popscode 内部构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllbl_popscode() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.lbl_popscode = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "lbl_popscode";
-            return @__ctrl;
+            global::System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_popscode = __ctrl;
+            
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_popscode";
+            __ctrl.Text = "Staff Code";
+            __ctrl.Attributes["Style"] = @"font-weight: bold;
+                                        margin-left: 0px; font-family: book antiqua; font-size: medium;";
+            return __ctrl;
         }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        /// <summary>
+        /// __BuildControlloan_header 内部构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlloan_header() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.loan_header = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "loan_header";
-            return @__ctrl;
+            global::System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.Label();
+            this.loan_header = __ctrl;
+            
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "loan_header";
+            __ctrl.Text = "Staff Loan";
+            __ctrl.Font.Bold = true;
+            string[] __ctrl1_fontnames = new string[] {
+                    "Book Antiqua"};
+            __ctrl.Font.Names = __ctrl1_fontnames;
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            return __ctrl;
         }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        /// <summary>
+        /// __BuildControltxt_popscode 内部构建控件。
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_popscode() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            this.txt_popscode = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl.ID = "txt_popscode";
-            return @__ctrl;
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_popscode = __ctrl;
+            
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "txt_popscode";
+            __ctrl.MaxLength = 15;
+            __ctrl.CssClass = "textbox txtheight2";
+            __ctrl.Attributes["Style"] = @"font-weight: bold; width: 110px; margin-left: 0px; font-family: book antiqua;
+                                        font-size: medium;";
+            return __ctrl;
         }
     }
 }

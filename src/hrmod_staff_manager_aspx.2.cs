@@ -350,9 +350,14 @@ namespace ASP {
                         "               "));
             System.Web.UI.UpdatePanel UpdatePanel8;
             UpdatePanel8 = this.__BuildControlUpdatePanel8();
-            // UpdatePanel8 is the last control in the row, and the literal that follows closes the
-            // row and the table opened in the resource markup.
+            // UpdatePanel8 is followed by the Go and Add New buttons, the last controls in the row;
+            // the literal after them closes the row and the table opened in the resource markup.
             @__parser.AddParsedSubObject(UpdatePanel8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                 " +
+                        "               "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_loango());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_loanaddnew());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </td>\r\n        " +
                         "                    \r\n                        \r\n                        <" +
                         "/tr>\r\n                        \r\n                    </table>\r\n                "));
@@ -724,62 +729,131 @@ namespace ASP {
         #pragma warning restore 1591
         #endregion
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.Label __BuildControllbl_stfscode() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.Label();
+        private System.Web.UI.WebControls.Label __BuildControllbl_stfscode() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_stfscode = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_stfscode";
+            @__ctrl.Text = "Staff Code";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                    margin-left: 0px; font-family: book antiqua; font-size: medium;");
             return @__ctrl;
         }
-
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_bank() {
-            global::System.Web.UI.WebControls.RadioButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_bank() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.rdb_bank = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_bank";
+            @__ctrl.Text = "Bank Loan";
+            // Loan From: Bank or College, like rdb_popbank/rdb_popclg in the pop-up but in a group
+            // of its own, so the filter and the pop-up do not uncheck each other.
+            @__ctrl.GroupName = "lf";
+            @__ctrl.Checked = true;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
-
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_college() {
-            global::System.Web.UI.WebControls.RadioButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_college() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.rdb_college = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_college";
+            @__ctrl.Text = "College Loan";
+            @__ctrl.GroupName = "lf";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
-
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_loan() {
-            global::System.Web.UI.WebControls.RadioButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_loan() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.rdb_loan = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_loan";
+            @__ctrl.Text = "Loan";
+            // Type: Loan or Policy, like rdb_poploan/rdb_popppolicy in the pop-up.
+            @__ctrl.GroupName = "lt";
+            @__ctrl.Checked = true;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
-
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdb_policy() {
-            global::System.Web.UI.WebControls.RadioButton @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_policy() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
             this.rdb_policy = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_policy";
+            @__ctrl.Text = "Policy";
+            @__ctrl.GroupName = "lt";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
-
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_scode() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_scode() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_scode = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_scode";
+            @__ctrl.MaxLength = 15;
+            @__ctrl.CssClass = "textbox txtheight2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; width: 110px; margin-left: 0px; font-family: book antiqua;\r\n" +
+                "                                    font-size: medium;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_loango() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_loango = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_loango";
+            @__ctrl.Text = "Go";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold;\r\n                                    margin-left: 10px; font-family: book antiqua; font-size: medium; background-color: #6699ee;\r\n                                    border-radius: 6px;");
+            // The filter's boxes, radio buttons and status list do not post back on their own:
+            // Go reads them all and lists the loans.
+            @__ctrl.Click += new System.EventHandler(this.btn_loango_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_loanaddnew() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_loanaddnew = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_loanaddnew";
+            @__ctrl.Text = "Add New";
+            @__ctrl.CssClass = "textbox textbox1 btn2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            // The staff filter's Add New is hidden in loan mode; this one opens an empty Loan_add
+            // through the same handler.
+            @__ctrl.Click += new System.EventHandler(this.btn_addnew_Click);
             return @__ctrl;
         }
     }

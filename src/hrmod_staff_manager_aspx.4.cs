@@ -58,6 +58,38 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_bankplus() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_bankplus = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_bankplus";
+            @__ctrl.Text = "+";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-weight: bold;
+                                            margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee;
+                                            border-radius: 6px;");
+            // "+" opens the Plus1 pop-up to add a bank to the list.
+            @__ctrl.Click += new System.EventHandler(this.btn_bankplus_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_branchplus() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_branchplus = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btn_branchplus";
+            @__ctrl.Text = "+";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-weight: bold;
+                                            margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee;
+                                            border-radius: 6px;");
+            // "+" opens the Plus1 pop-up to add a branch to the chosen bank's branches.
+            @__ctrl.Click += new System.EventHandler(this.btn_branchplus_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlfld_bank() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
@@ -89,6 +121,9 @@ namespace ASP {
             @__ctrl2 = this.__BuildControlddl_fldbankname();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_bankplus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
                                 </tr>
                                 <tr>
@@ -104,6 +139,9 @@ namespace ASP {
             System.Web.UI.WebControls.DropDownList @__ctrl4;
             @__ctrl4 = this.__BuildControlddl_fldbranchname();
             @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_branchplus());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                     </td>
                                 </tr>

@@ -3112,4 +3112,12 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_printmaster17;
     
     protected global::Usercontrols_PrintMaster Printmaster9;
+    
+    protected global::System.Web.UI.WebControls.Button btn_loango;
+    
+    protected global::System.Web.UI.WebControls.Button btn_loanaddnew;
+    
+    protected global::System.Web.UI.WebControls.Button btn_bankplus;
+    
+    protected global::System.Web.UI.WebControls.Button btn_branchplus;
 }
