@@ -3160,4 +3160,11 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.TextBox txt_aprremarks;
     
     protected global::System.Web.UI.WebControls.Button btn_aprsave;
+    protected global::System.Web.UI.WebControls.Button btn_loango;
+    
+    protected global::System.Web.UI.WebControls.Button btn_loanaddnew;
+    
+    protected global::System.Web.UI.WebControls.Button btn_bankplus;
+    
+    protected global::System.Web.UI.WebControls.Button btn_branchplus;
 }
