@@ -111,6 +111,8 @@ CREATE TABLE IF NOT EXISTS staff_appraisal (
     period VARCHAR(50) NOT NULL,
     remarks VARCHAR(500) NOT NULL DEFAULT '',
     FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
 -- Staff loan (Loan_add, the loan filter and list): loans and insurance policies of staff members.
 -- Its pick lists are lookup values: 'Bank' and, per bank, 'Bank <id of the bank's value>' (its branches), 'Loan Name',
 -- 'Insurance Company' and, per company, 'Insurance Company <id>' (its policies), 'Deduction'.
