@@ -64,3 +64,92 @@ CREATE TABLE IF NOT EXISTS lookup_value (
     value VARCHAR(200) NOT NULL,
     UNIQUE KEY (category, value)
 );
+
+-- Appointment (div_Addapt): the appointment fields of a staff member, the pay scales it chooses from, the staff member's
+-- photo, signature and licence images, the certificates handed in, and the students linked as the staff member's children.
+ALTER TABLE staff
+    ADD COLUMN IF NOT EXISTS first_name VARCHAR(50) NULL,
+    ADD COLUMN IF NOT EXISTS middle_name VARCHAR(50) NULL,
+    ADD COLUMN IF NOT EXISTS surname VARCHAR(50) NULL,
+    ADD COLUMN IF NOT EXISTS stream VARCHAR(200) NULL,
+    ADD COLUMN IF NOT EXISTS appoint_date DATE NULL,
+    ADD COLUMN IF NOT EXISTS priority INT NULL,
+    ADD COLUMN IF NOT EXISTS dept_priority TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS category VARCHAR(200) NULL,
+    ADD COLUMN IF NOT EXISTS scale_id INT NULL,
+    ADD COLUMN IF NOT EXISTS shift VARCHAR(200) NULL,
+    ADD COLUMN IF NOT EXISTS full_time TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS honoured TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS regular TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS appoint_status INT NULL,
+    ADD COLUMN IF NOT EXISTS period_from DATE NULL,
+    ADD COLUMN IF NOT EXISTS period_to DATE NULL,
+    ADD COLUMN IF NOT EXISTS manual_lop TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS retire_date DATE NULL,
+    ADD COLUMN IF NOT EXISTS faculty_type VARCHAR(200) NULL,
+    ADD COLUMN IF NOT EXISTS increments INT NULL,
+    ADD COLUMN IF NOT EXISTS pf_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS pan_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS lic_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS aadhar_no VARCHAR(14) NULL,
+    ADD COLUMN IF NOT EXISTS loan_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS gpf_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS esi_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS uan_no VARCHAR(15) NULL,
+    ADD COLUMN IF NOT EXISTS licence_renew_date DATE NULL;
+
+-- Pay scales (start - increment - end) of a college.
+CREATE TABLE IF NOT EXISTS pay_scale (
+    scale_id INT AUTO_INCREMENT PRIMARY KEY,
+    college_code INT NOT NULL,
+    scale_name VARCHAR(100) NOT NULL,
+    pay_from INT NOT NULL,
+    pay_step INT NOT NULL,
+    pay_to INT NOT NULL,
+    FOREIGN KEY (college_code) REFERENCES college (college_code) ON DELETE CASCADE
+);
+
+-- Images of a staff member by kind: photo, sign, licence_front, licence_back.
+CREATE TABLE IF NOT EXISTS staff_image (
+    staff_id INT NOT NULL,
+    kind VARCHAR(20) NOT NULL,
+    content_type VARCHAR(100) NOT NULL,
+    data MEDIUMBLOB NOT NULL,
+    PRIMARY KEY (staff_id, kind),
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+-- Certificates a staff member handed in: experience certificates by concern (degree ''), degree certificates by degree and name.
+CREATE TABLE IF NOT EXISTS staff_certificate (
+    cert_id INT AUTO_INCREMENT PRIMARY KEY,
+    staff_id INT NOT NULL,
+    kind VARCHAR(20) NOT NULL,
+    degree VARCHAR(200) NOT NULL DEFAULT '',
+    cert_name VARCHAR(200) NOT NULL,
+    cert_no VARCHAR(50) NULL,
+    issue_date DATE NOT NULL,
+    received TINYINT(1) NOT NULL DEFAULT 0,
+    original TINYINT(1) NOT NULL DEFAULT 1,
+    UNIQUE KEY (staff_id, kind, degree, cert_name),
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE
+);
+
+-- Students, and the students linked to a staff member as the staff member's children.
+CREATE TABLE IF NOT EXISTS student (
+    student_id INT AUTO_INCREMENT PRIMARY KEY,
+    college_code INT NOT NULL,
+    adm_no VARCHAR(20) NOT NULL UNIQUE,
+    stud_name VARCHAR(100) NOT NULL,
+    batch_year INT NOT NULL,
+    degree VARCHAR(100) NOT NULL,
+    branch VARCHAR(100) NOT NULL,
+    FOREIGN KEY (college_code) REFERENCES college (college_code) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS staff_child (
+    staff_id INT NOT NULL,
+    student_id INT NOT NULL,
+    PRIMARY KEY (staff_id, student_id),
+    FOREIGN KEY (staff_id) REFERENCES staff (staff_id) ON DELETE CASCADE,
+    FOREIGN KEY (student_id) REFERENCES student (student_id) ON DELETE CASCADE
+);

@@ -1131,6 +1131,26 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control105(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            @__ctrl.Add(this.__BuildControl__control106());
+            @__ctrl.Add(this.__BuildControl__control107());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control106() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<b>Staff Type</b>"));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control107() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControltxtStfType());
+            return @__ctrl;
         }
     }
 }

@@ -963,21 +963,904 @@ private System.Web.UI.WebControls.Label __BuildControllbl_rldate() {
 }
 #endregion
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv7() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.Div7 = @__ctrl;
-            @__ctrl.ID = "Div7";
-            return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton __BuildControlImageButton8() {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ImageButton();
             this.ImageButton8 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImageButton8";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(40, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(40, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ImageUrl = "../images/close.png";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 255px; margin-left: 495px;");
+            @__ctrl.Click += new global::System.Web.UI.ImageClickEventHandler(this.ImageButton8_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlerr() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.err = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "err";
+            @__ctrl.Text = "";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_applno() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_applno = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_applno";
+            @__ctrl.Text = "Application No";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_applno() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_applno = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_applno";
+            @__ctrl.ReadOnly = true;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_applno() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_applno = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_applno";
+            @__ctrl.Text = "?";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium;\r\n                                            background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new global::System.EventHandler(this.btn_applno_OnClick);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_fname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_fname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_fname";
+            @__ctrl.Text = "First Name";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_fname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_fname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_fname";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_mname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_mname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_mname";
+            @__ctrl.Text = "Middle Name";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_mname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_mname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_mname";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_surname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_surname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_surname";
+            @__ctrl.Text = "Surname";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_surname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_surname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_surname";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_aptscode() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_aptscode = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_aptscode";
+            @__ctrl.Text = "Staff Code";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_aptscode() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_aptscode = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_aptscode";
+            @__ctrl.MaxLength = 20;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblstfalert() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblstfalert = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblstfalert";
+            @__ctrl.Text = "Staff Code Already Exists";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblstf() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblstf = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblstf";
+            @__ctrl.Text = "*";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Red;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_stream() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_stream = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_stream";
+            @__ctrl.Text = "Stream";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_streamplus() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_streamplus = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_streamplus";
+            @__ctrl.Text = "+";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium;\r\n                                            background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new global::System.EventHandler(this.btn_streamplus_OnClick);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_Stream() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddl_Stream = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddl_Stream";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_streamminus() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_streamminus = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_streamminus";
+            @__ctrl.Text = "-";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium;\r\n                                            background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new global::System.EventHandler(this.btn_streamminus_OnClick);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_adate() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_adate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_adate";
+            @__ctrl.Text = "Appointment Date";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_adate() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_adate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_adate";
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender11() {
+            global::AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender11 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender11";
+            @__ctrl.TargetControlID = "txt_adate";
+            @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
+            @__ctrl.Format = "dd/MM/yyyy";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlheader1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.header1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "header1";
+            @__ctrl.Text = "Applied For";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Indigo;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_papplied() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_papplied = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_papplied";
+            @__ctrl.Text = "Post";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_papplied() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_papplied = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_papplied";
+            @__ctrl.ReadOnly = true;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_popdept() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_popdept = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_popdept";
+            @__ctrl.Text = "Department";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_pdep() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_pdep = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_pdep";
+            @__ctrl.ReadOnly = true;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_popstype() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_popstype = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_popstype";
+            @__ctrl.Text = "Staff Type";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_pstyp() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_pstyp = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_pstyp";
+            @__ctrl.ReadOnly = true;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlcdet() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.cdet = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cdet";
+            @__ctrl.Text = "Certificate Details";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-right: 20px;");
+            @__ctrl.Click += new global::System.EventHandler(this.cdet_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlExp() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.Exp = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Exp";
+            @__ctrl.Text = "Experience Certificate";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-right: 20px;");
+            @__ctrl.Click += new global::System.EventHandler(this.Exp_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControllbStfDet() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            this.lbStfDet = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbStfDet";
+            @__ctrl.Text = "Staff Child Details";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-right: 20px;");
+            @__ctrl.Click += new global::System.EventHandler(this.lbStfDet_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_priority() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_priority = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_priority";
+            @__ctrl.Text = "Priority";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_priority() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_priority = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_priority";
+            @__ctrl.MaxLength = 3;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(50D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlcb_deptpriority() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.cb_deptpriority = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cb_deptpriority";
+            @__ctrl.Text = "Department Priority";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlheader2() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.header2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "header2";
+            @__ctrl.Text = "Appointed As";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Indigo;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_pappointed() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_pappointed = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_pappointed";
+            @__ctrl.Text = "Post";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_pappointed() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddl_pappointed = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddl_pappointed";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_appdept() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_appdept = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_appdept";
+            @__ctrl.Text = "Department";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_appdept() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddl_appdept = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddl_appdept";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_appstype() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_appstype = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_appstype";
+            @__ctrl.Text = "Staff Type";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_appstype() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddl_appstype = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddl_appstype";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxtStfType() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txtStfType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txtStfType";
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_scaledet() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_scaledet = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_scaledet";
+            @__ctrl.Text = "";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.ForeColor = global::System.Drawing.Color.Indigo;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv7() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Div7 = @__ctrl;
+            @__ctrl.ID = "Div7";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "sty2");
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color: White; height: auto; width: 1000px; border: 5px solid #0CA6CA; border-top: 30px solid #0CA6CA; border-radius: 10px; margin-top: 270px;");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlerr());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    <table style=\"margin-top: 10px; text-align: left; font-family: Book Antiqua;\">\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_applno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_applno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_applno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_fname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_fname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_mname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_mname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_surname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_surname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_aptscode());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_aptscode());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControllblstf());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControllblstfalert());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_stream());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_streamplus());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_Stream());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_streamminus());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_adate());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_adate());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender11());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"4\">&nbsp;</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"6\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlheader1());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_papplied());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_papplied());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_popdept());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_pdep());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_popstype());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_pstyp());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"6\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlcdet());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlExp());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControllbStfDet());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_priority());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_priority());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlcb_deptpriority());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"4\">&nbsp;</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"6\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlheader2());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_pappointed());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_pappointed());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_appdept());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_appdept());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_appstype());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_appstype());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        "));
+            @__parser.AddParsedSubObject(this.__BuildControltrStfType());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_appcat());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_appcat());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_appdoj());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_appdoj());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender22());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_payscale());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_payscale());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_scaledet());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_shift());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_shift());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlrdb_ftime());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlrdb_ptime());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlcb_honour());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlrdb_regular());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlrdb_cons());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"6\">"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_popstat());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_popstat());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_popfd());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_popfd());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender12());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_poptd());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_poptd());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender13());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlchkmanuallop());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td colspan=\"6\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlstf_img());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlImage2());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_photoadd());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td><b>Retire Date</b></td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_retire());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender14());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_bankdet());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"3\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlsign());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControllicense());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_ftype());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_fplus());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_ftype());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_fminus());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_incr());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_incr());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender2());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">&nbsp;</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td><b>PF No</b></td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_pfno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender7());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_panno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_panno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender8());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_licno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_licno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender9());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_adharno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_adharno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender10());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_loanno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_loanno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender11());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_gpf());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_gpf());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender12());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_esi());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_esi());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender13());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_uan());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_uan());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender109());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">&nbsp;</td>\r\n                        </tr>\r\n                    </table>\r\n                    <br />\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_appoint());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_apporder());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_update());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_addclose());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlApplication());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControldivStfChild());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlExper());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlDegCert());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDegCert() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
+            this.DegCert = @__ctrl;
+            @__ctrl.ID = "DegCert";
+            @__ctrl.Visible = false;
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 700px; margin-bottom: 10px; border-radius: 10px; background-color: #9ecadc; font-family: Book Antiqua;");
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                        <legend>Certificate Details</legend>\r\n                        <table>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_deg());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_deg());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_certname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlddl_certname());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_certno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_certno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlfiltercertno());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControllbl_expdate());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_expdate());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" "));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender116());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlRadioButton2());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td>"));
+            @__parser.AddParsedSubObject(this.__BuildControlRadioButton3());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                            <td colspan=\"2\">"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_expok());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                        </tr>\r\n                        </table>\r\n                    "));
             return @__ctrl;
         }
 }

@@ -691,7 +691,20 @@ namespace ASP {
             global::AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.AutoCompleteExtender();
             this.AutoCompleteExtender12 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "AutoCompleteExtender12";
+            @__ctrl.DelimiterCharacters = "";
+            @__ctrl.Enabled = true;
+            @__ctrl.ServiceMethod = "GetStudentAdmNo";
+            @__ctrl.MinimumPrefixLength = 0;
+            @__ctrl.CompletionInterval = 100;
+            @__ctrl.EnableCaching = false;
+            @__ctrl.CompletionSetCount = 10;
+            @__ctrl.ServicePath = "";
+            @__ctrl.TargetControlID = "txtStfChildAdmNo";
+            @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
+            @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            @__ctrl.CompletionListItemCssClass = "txtsearchpan";
             return @__ctrl;
         }
 
@@ -702,6 +715,9 @@ namespace ASP {
             this.ImageButton15 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImageButton15";
+            @__ctrl.ImageUrl = "../images/close.png";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 20px; margin-left: 405px;");
+            @__ctrl.Click += new global::System.Web.UI.ImageClickEventHandler(this.ImageButton15_Click);
             return @__ctrl;
         }
 
@@ -710,7 +726,30 @@ namespace ASP {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel3 = @__ctrl;
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control141));
             @__ctrl.ID = "UpdatePanel3";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control141(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlddlDegreeStfChild());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlDegreeStfChild() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddlDegreeStfChild = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlDegreeStfChild";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(150D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -719,7 +758,30 @@ namespace ASP {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.Upp5 = @__ctrl;
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control142));
             @__ctrl.ID = "Upp5";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control142(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlddlBranchStfChild());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlBranchStfChild() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddlBranchStfChild = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlBranchStfChild";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(150D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -730,6 +792,12 @@ namespace ASP {
             this.ddlBatchStfChild = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlBatchStfChild";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(150D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -740,6 +808,12 @@ namespace ASP {
             this.ddlclgStfChild = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlclgStfChild";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(150D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -750,6 +824,11 @@ namespace ASP {
             this.lblStfChildAdmNo = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblStfChildAdmNo";
+            @__ctrl.Text = "Admission No";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -760,6 +839,11 @@ namespace ASP {
             this.lblstfchild_branch = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblstfchild_branch";
+            @__ctrl.Text = "Branch";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -770,6 +854,11 @@ namespace ASP {
             this.lblstfchild_degree = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblstfchild_degree";
+            @__ctrl.Text = "Degree";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -780,6 +869,12 @@ namespace ASP {
             this.txtStfChildAdmNo = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtStfChildAdmNo";
+            @__ctrl.MaxLength = 20;
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
     }

@@ -3112,4 +3112,12 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_printmaster17;
     
     protected global::Usercontrols_PrintMaster Printmaster9;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_scaledet;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl DegCert;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlDegreeStfChild;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlBranchStfChild;
 }
