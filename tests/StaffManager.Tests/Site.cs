@@ -52,6 +52,22 @@ namespace StaffManager.Tests
             return this;
         }
 
+        /// <summary>Clicks a button with a file chosen in a file input: the form goes as multipart/form-data, as a browser sends it.</summary>
+        public Browser Upload(string buttonId, string fileId, string fileName, string contentType, byte[] content)
+        {
+            MultipartFormDataContent form = new MultipartFormDataContent();
+            foreach (KeyValuePair<string, string> field in Fields)
+            {
+                form.Add(new StringContent(field.Value), "\"" + field.Key + "\"");
+            }
+            form.Add(new StringContent("x"), "\"" + Name(buttonId) + "\"");
+            ByteArrayContent file = new ByteArrayContent(content);
+            file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(contentType);
+            form.Add(file, "\"" + Name(fileId) + "\"", "\"" + fileName + "\"");
+            Load(client.PostAsync(url, form).Result);
+            return this;
+        }
+
         public Browser Click(string buttonId)
         {
             Dictionary<string, string> form = new Dictionary<string, string>(Fields);
@@ -71,7 +87,7 @@ namespace StaffManager.Tests
         {
             Dictionary<string, string> form = new Dictionary<string, string>(Fields);
             form[Name(buttonId)] = "x";
-            return client.PostAsync(url, new FormUrlEncodedContent(form)).Result;
+            return client.PostAsync(url, Encode(form)).Result;
         }
 
         /// <summary>The decoded inner text of the element with this control id, tags stripped.</summary>
@@ -109,9 +125,16 @@ namespace StaffManager.Tests
             return Name(id).Replace('$', '_');
         }
 
+        /// <summary>The form as a browser posts it (FormUrlEncodedContent refuses a view state over 64 KB).</summary>
+        private static StringContent Encode(Dictionary<string, string> form)
+        {
+            string body = string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value)));
+            return new StringContent(body, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
+        }
+
         private Browser Post(Dictionary<string, string> form)
         {
-            Load(client.PostAsync(url, new FormUrlEncodedContent(form)).Result);
+            Load(client.PostAsync(url, Encode(form)).Result);
             return this;
         }
 
