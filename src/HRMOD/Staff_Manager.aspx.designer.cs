@@ -3167,4 +3167,11 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_bankplus;
     
     protected global::System.Web.UI.WebControls.Button btn_branchplus;
+    protected global::System.Web.UI.WebControls.Label lbl_scaledet;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl DegCert;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlDegreeStfChild;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlBranchStfChild;
 }

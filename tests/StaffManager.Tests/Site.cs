@@ -52,6 +52,22 @@ namespace StaffManager.Tests
             return this;
         }
 
+        /// <summary>Clicks a button with a file chosen in a file input: the form goes as multipart/form-data, as a browser sends it.</summary>
+        public Browser Upload(string buttonId, string fileId, string fileName, string contentType, byte[] content)
+        {
+            MultipartFormDataContent form = new MultipartFormDataContent();
+            foreach (KeyValuePair<string, string> field in Fields)
+            {
+                form.Add(new StringContent(field.Value), "\"" + field.Key + "\"");
+            }
+            form.Add(new StringContent("x"), "\"" + Name(buttonId) + "\"");
+            ByteArrayContent file = new ByteArrayContent(content);
+            file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(contentType);
+            form.Add(file, "\"" + Name(fileId) + "\"", "\"" + fileName + "\"");
+            Load(client.PostAsync(url, form).Result);
+            return this;
+        }
+
         public Browser Click(string buttonId)
         {
             Dictionary<string, string> form = new Dictionary<string, string>(Fields);
