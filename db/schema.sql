@@ -143,6 +143,8 @@ CREATE TABLE IF NOT EXISTS staff_loan (
     deduct_from VARCHAR(20) NULL,
     remarks TEXT NULL,
     FOREIGN KEY (staff_code) REFERENCES staff (staff_code) ON UPDATE CASCADE
+);
+
 -- Appointment (div_Addapt): the appointment fields of a staff member, the pay scales it chooses from, the staff member's
 -- photo, signature and licence images, the certificates handed in, and the students linked as the staff member's children.
 ALTER TABLE staff
