@@ -64,3 +64,32 @@ CREATE TABLE IF NOT EXISTS lookup_value (
     value VARCHAR(200) NOT NULL,
     UNIQUE KEY (category, value)
 );
+
+-- Call letter and selection: an applicant's interview call, and the interview's result with its interviewers.
+CREATE TABLE IF NOT EXISTS interview_call (
+    appl_id INT PRIMARY KEY,
+    call_date DATE NOT NULL,
+    call_hour TINYINT NOT NULL,
+    call_minute TINYINT NOT NULL,
+    call_pm TINYINT NOT NULL,
+    venue VARCHAR(500) NOT NULL,
+    location VARCHAR(500) NOT NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS selection_result (
+    appl_id INT PRIMARY KEY,
+    performance VARCHAR(200) NOT NULL,
+    sel_status VARCHAR(20) NOT NULL,
+    remarks VARCHAR(1000) NOT NULL DEFAULT '',
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+-- An interviewer is a staff member (staff_code) or an external person (staff_code NULL).
+CREATE TABLE IF NOT EXISTS selection_interviewer (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    staff_code VARCHAR(20) NULL,
+    name VARCHAR(100) NOT NULL,
+    FOREIGN KEY (appl_id) REFERENCES selection_result (appl_id) ON DELETE CASCADE
+);

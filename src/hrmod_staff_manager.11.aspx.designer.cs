@@ -708,5 +708,548 @@ namespace ASP
             __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return __ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlscollege() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            this.ddlscollege = new System.Web.UI.WebControls.DropDownList();
+            __ctrl = this.ddlscollege;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ddlscollege";
+            __ctrl.AutoPostBack = true;
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(310, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlscollege_Change);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlchkseldate() {
+            System.Web.UI.WebControls.CheckBox __ctrl;
+            this.chkseldate = new System.Web.UI.WebControls.CheckBox();
+            __ctrl = this.chkseldate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "chkseldate";
+            __ctrl.AutoPostBack = true;
+            __ctrl.CheckedChanged += new System.EventHandler(this.chkseldate_change);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_sfdate() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_sfdate = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_sfdate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_sfdate";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "From Date";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_stfdate() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            this.txt_stfdate = new System.Web.UI.WebControls.TextBox();
+            __ctrl = this.txt_stfdate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "txt_stfdate";
+            __ctrl.AutoPostBack = true;
+            __ctrl.CssClass = "textbox txtheight2";
+            __ctrl.Enabled = false;
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.TextChanged += new System.EventHandler(this.txt_stfdate_Change);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender25() {
+            AjaxControlToolkit.CalendarExtender __ctrl;
+            this.CalendarExtender25 = new AjaxControlToolkit.CalendarExtender();
+            __ctrl = this.CalendarExtender25;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender25";
+            __ctrl.TargetControlID = "txt_stfdate";
+            __ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
+            __ctrl.Format = "dd/MM/yyyy";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_stdate() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_stdate = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_stdate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_stdate";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "To Date";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_stdate() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            this.txt_stdate = new System.Web.UI.WebControls.TextBox();
+            __ctrl = this.txt_stdate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "txt_stdate";
+            __ctrl.AutoPostBack = true;
+            __ctrl.CssClass = "textbox txtheight2";
+            __ctrl.Enabled = false;
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.TextChanged += new System.EventHandler(this.txt_stdate_Change);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender21() {
+            AjaxControlToolkit.CalendarExtender __ctrl;
+            this.CalendarExtender21 = new AjaxControlToolkit.CalendarExtender();
+            __ctrl = this.CalendarExtender21;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender21";
+            __ctrl.TargetControlID = "txt_stdate";
+            __ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
+            __ctrl.Format = "dd/MM/yyyy";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_sgo() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_sgo = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_sgo;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_sgo";
+            __ctrl.Text = "Go";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 10px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Click += new System.EventHandler(this.btn_sgo_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlfilterstf() {
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+            this.filterstf = new System.Web.UI.HtmlControls.HtmlGenericControl("fieldset");
+            __ctrl = this.filterstf;
+            __ctrl.ID = "filterstf";
+            __ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "background-color: #0ca6ca; border: 1px solid #ccc; border-radius: 10px; box-shadow: 0 0 8px #999999; height: 35px; margin-top: 8px; padding: 1em; margin-left: 0px; width: 930px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <table>\r\n                    <tr>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_scollege());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControlddlscollege());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControlchkseldate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_sfdate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_stfdate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControlCalendarExtender25());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_stdate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_stdate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControlCalendarExtender21());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                        <td>\r\n                            "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_sgo());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                </table>\r\n            "));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.SheetView __BuildControl__control557() {
+            FarPoint.Web.Spread.SheetView __ctrl;
+            __ctrl = new FarPoint.Web.Spread.SheetView();
+            __ctrl.SheetName = "Sheet1";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control556(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control557());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.FpSpread __BuildControlFpspread19() {
+            FarPoint.Web.Spread.FpSpread __ctrl;
+            this.Fpspread19 = new FarPoint.Web.Spread.FpSpread();
+            __ctrl = this.Fpspread19;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "Fpspread19";
+            __ctrl.ShowHeaderSelection = false;
+            __ctrl.Visible = false;
+            __ctrl.BorderColor = System.Drawing.Color.Black;
+            __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(925, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(450, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "spreadborder");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "border-radius: 10px; margin-left: 1px;");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("overflow", "true");
+            this.__BuildControl__control556(__ctrl.Sheets);
+            __ctrl.ButtonCommand += new FarPoint.Web.Spread.SpreadCommandEventHandler(this.Fpspread19_Command);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcb_sinterviewdet() {
+            System.Web.UI.WebControls.CheckBox __ctrl;
+            this.cb_sinterviewdet = new System.Web.UI.WebControls.CheckBox();
+            __ctrl = this.cb_sinterviewdet;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "cb_sinterviewdet";
+            __ctrl.Visible = false;
+            __ctrl.AutoPostBack = true;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "margin-left: -786px;");
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "Interview Details";
+            __ctrl.CheckedChanged += new System.EventHandler(this.cb_sinterviewdet_OnCheckedChanged);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_salert() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_salert = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_salert;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_salert";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "color: Red;");
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            __ctrl.Text = "";
+            __ctrl.Visible = false;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_perform() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_perform = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_perform;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_perform";
+            __ctrl.Text = "Performance";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_stplus() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_stplus = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_stplus;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_stplus";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "+";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Click += new System.EventHandler(this.btn_stplus_OnClick);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_perform() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            this.ddl_perform = new System.Web.UI.WebControls.DropDownList();
+            __ctrl = this.ddl_perform;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ddl_perform";
+            __ctrl.Enabled = false;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px;");
+            __ctrl.CssClass = "textbox txtheight5";
+            __ctrl.AutoPostBack = true;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control558(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            __parser.AddParsedSubObject(this.__BuildControlddl_perform());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel57() {
+            System.Web.UI.UpdatePanel __ctrl;
+            this.UpdatePanel57 = new System.Web.UI.UpdatePanel();
+            __ctrl = this.UpdatePanel57;
+            __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control558));
+            __ctrl.ID = "UpdatePanel57";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_stminus() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_stminus = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_stminus;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_stminus";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(40, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "-";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Click += new System.EventHandler(this.btn_stminus_OnClick);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_selectstat() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_selectstat = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_selectstat;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_selectstat";
+            __ctrl.Text = "Selection Status";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control561() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Selected ";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control562() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Rejected ";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control563() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Waiting ";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control560(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control561());
+            __ctrl.Add(this.__BuildControl__control562());
+            __ctrl.Add(this.__BuildControl__control563());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_selectstatus() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            this.ddl_selectstatus = new System.Web.UI.WebControls.DropDownList();
+            __ctrl = this.ddl_selectstatus;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ddl_selectstatus";
+            __ctrl.Enabled = false;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.AutoPostBack = true;
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.CssClass = "textbox txtheight5";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px;");
+            this.__BuildControl__control560(__ctrl.Items);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control559(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            __parser.AddParsedSubObject(this.__BuildControlddl_selectstatus());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel58() {
+            System.Web.UI.UpdatePanel __ctrl;
+            this.UpdatePanel58 = new System.Web.UI.UpdatePanel();
+            __ctrl = this.UpdatePanel58;
+            __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control559));
+            __ctrl.ID = "UpdatePanel58";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_remarks() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_remarks = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_remarks;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lbl_remarks";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "Remarks";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_remarkrs() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            this.txt_remarkrs = new System.Web.UI.WebControls.TextBox();
+            __ctrl = this.txt_remarkrs;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "txt_remarkrs";
+            __ctrl.Enabled = false;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "margin-left: 26px; width: 280px;");
+            __ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.CssClass = "textbox txtheight5";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_int() {
+            System.Web.UI.WebControls.RadioButton __ctrl;
+            this.rdb_int = new System.Web.UI.WebControls.RadioButton();
+            __ctrl = this.rdb_int;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "rdb_int";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "Internal";
+            __ctrl.AutoPostBack = true;
+            __ctrl.GroupName = "a";
+            __ctrl.Checked = true;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton __BuildControlrdb_external() {
+            System.Web.UI.WebControls.RadioButton __ctrl;
+            this.rdb_external = new System.Web.UI.WebControls.RadioButton();
+            __ctrl = this.rdb_external;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "rdb_external";
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] { "Book Antiqua" };
+            __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Text = "External";
+            __ctrl.AutoPostBack = true;
+            __ctrl.GroupName = "a";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_interviewer() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_interviewer = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_interviewer;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_interviewer";
+            __ctrl.Text = "Select Interviewer";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 600px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Click += new System.EventHandler(this.btn_interviewer_OnClick);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_staffsave() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_staffsave = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_staffsave;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_staffsave";
+            __ctrl.Text = "Save";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Visible = false;
+            __ctrl.Click += new System.EventHandler(this.btn_staffsave_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_selupdate() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_selupdate = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_selupdate;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_selupdate";
+            __ctrl.Text = "Update";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Visible = false;
+            __ctrl.Click += new System.EventHandler(this.btn_selupdate_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_selclose() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_selclose = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_selclose;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "btn_selclose";
+            __ctrl.Text = "Close";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            __ctrl.Click += new System.EventHandler(this.btn_selclose_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.SheetView __BuildControl__control565() {
+            FarPoint.Web.Spread.SheetView __ctrl;
+            __ctrl = new FarPoint.Web.Spread.SheetView();
+            __ctrl.SheetName = "Sheet1";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control564(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control565());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.FpSpread __BuildControlFpspread20() {
+            FarPoint.Web.Spread.FpSpread __ctrl;
+            this.Fpspread20 = new FarPoint.Web.Spread.FpSpread();
+            __ctrl = this.Fpspread20;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "Fpspread20";
+            __ctrl.ShowHeaderSelection = false;
+            __ctrl.Visible = false;
+            __ctrl.BorderColor = System.Drawing.Color.Black;
+            __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(900, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "spreadborder");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "border-radius: 10px; margin-left: 1px;");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("overflow", "true");
+            this.__BuildControl__control564(__ctrl.Sheets);
+            return __ctrl;
+        }
     }
 }

@@ -659,6 +659,137 @@ namespace ASP {
             this.Internal = @__ctrl;
             @__ctrl.ID = "Internal";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <center>\r\n                    <div class=\"table\" style=\"background-color: White; width: 420px; border: 5px solid #3399ff; border-top: 25px solid #3399ff; margin-top: 150px; border-radius: 10px;\">\r\n                        <table>\r\n                            <tr>\r\n                                <td align=\"center\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_interviewer());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>\r\n                                    <div style=\"max-height: 250px; overflow: auto;\">\r\n                                        "));
+            __parser.AddParsedSubObject(this.__BuildControlcbl_interviewer());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </div>\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td align=\"center\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_interviewer());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td align=\"center\" style=\"line-height: 35px\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_interviewerok());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_interviewerexit());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                    </div>\r\n                </center>\r\n            "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_interviewer() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_interviewer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_interviewer";
+            @__ctrl.Text = "";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_interviewer() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.cbl_interviewer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbl_interviewer";
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_interviewer() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_interviewer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_interviewer";
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Visible = false;
+            @__ctrl.CssClass = "textbox txtheight2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; width: 300px; font-family: book antiqua; font-size: medium;");
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_interviewerok() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_interviewerok = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_interviewerok";
+            @__ctrl.Text = " Ok ";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btn_interviewerok_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_interviewerexit() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_interviewerexit = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_interviewerexit";
+            @__ctrl.Text = " Exit ";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btn_interviewerexit_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_header() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbl_header = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_header";
+            @__ctrl.Text = "";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_add() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_add = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_add";
+            @__ctrl.MaxLength = 30;
+            @__ctrl.CssClass = "textbox txtheight2 txtcapitalize";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; width: 200px; font-family: book antiqua; font-size: medium;");
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_plusAdd() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_plusAdd = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_plusAdd";
+            @__ctrl.Text = " Add ";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btn_plusAdd_OnClick);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_Plusexit() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_Plusexit = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_Plusexit";
+            @__ctrl.Text = " Exit ";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btn_Plusexit_OnClick);
             return @__ctrl;
         }
 
@@ -669,6 +800,18 @@ namespace ASP {
             this.Plus = @__ctrl;
             @__ctrl.ID = "Plus";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <center>\r\n                    <div class=\"table\" style=\"background-color: White; height: 150px; width: 238px; border: 5px solid #3399ff; border-top: 25px solid #3399ff; margin-top: 200px; border-radius: 10px;\">\r\n                        <table>\r\n                            <tr>\r\n                                <td align=\"center\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_header());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td align=\"center\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_add());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td align=\"center\" style=\"line-height: 35px\">\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_plusAdd());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_Plusexit());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                    </div>\r\n                </center>\r\n            "));
             return @__ctrl;
         }
 
@@ -699,6 +842,50 @@ namespace ASP {
             this.divSelect = @__ctrl;
             @__ctrl.ID = "divSelect";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%; margin-top: -20px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            __parser.AddParsedSubObject(this.__BuildControlImageButton14());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <div style=\"background-color: White; width: 960px; margin-top: 20px; border-radius: 10px;\">\r\n                    <center>\r\n                    <span class=\"fontstyleheader\" style=\"color: Green;\">Selection</span>\r\n                    "));
+            __parser.AddParsedSubObject(this.__BuildControlfilterstf());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    "));
+            __parser.AddParsedSubObject(this.__BuildControlFpspread19());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    <div>\r\n                        "));
+            __parser.AddParsedSubObject(this.__BuildControlcb_sinterviewdet());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                    <div>\r\n                        "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_salert());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                    <div>\r\n                        <table>\r\n                            <tr>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_perform());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_stplus());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlUpdatePanel57());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_stminus());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_selectstat());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlUpdatePanel58());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_remarks());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_remarkrs());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlrdb_int());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlrdb_external());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_interviewer());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_staffsave());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_selupdate());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            __parser.AddParsedSubObject(this.__BuildControlbtn_selclose());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                    </div>\r\n                    <div>\r\n                        <br />\r\n                        "));
+            __parser.AddParsedSubObject(this.__BuildControlFpspread20());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                    </center>\r\n                </div>\r\n            "));
             return @__ctrl;
         }
 

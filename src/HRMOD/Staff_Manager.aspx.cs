@@ -21,6 +21,11 @@ public partial class Staff_Manager : Page, IRequiresSessionState
     {
         if (btn_application == null)
         {
+            // The lormenix page: the selection form alone.
+            if (!IsPostBack)
+            {
+                InitSelection(null);
+            }
             return;
         }
         ScriptManager scripts = ScriptManager.GetCurrent(this);

@@ -3112,4 +3112,82 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_printmaster17;
     
     protected global::Usercontrols_PrintMaster Printmaster9;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl filterstf;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlscollege;
+    
+    protected global::System.Web.UI.WebControls.CheckBox chkseldate;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_sfdate;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stfdate;
+    
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender25;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_stdate;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_stdate;
+    
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender21;
+    
+    protected global::System.Web.UI.WebControls.Button btn_sgo;
+    
+    protected global::FarPoint.Web.Spread.FpSpread Fpspread19;
+    
+    protected global::System.Web.UI.WebControls.CheckBox cb_sinterviewdet;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_salert;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_perform;
+    
+    protected global::System.Web.UI.WebControls.Button btn_stplus;
+    
+    protected global::System.Web.UI.UpdatePanel UpdatePanel57;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddl_perform;
+    
+    protected global::System.Web.UI.WebControls.Button btn_stminus;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_selectstat;
+    
+    protected global::System.Web.UI.UpdatePanel UpdatePanel58;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddl_selectstatus;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_remarks;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_remarkrs;
+    
+    protected global::System.Web.UI.WebControls.RadioButton rdb_int;
+    
+    protected global::System.Web.UI.WebControls.RadioButton rdb_external;
+    
+    protected global::System.Web.UI.WebControls.Button btn_interviewer;
+    
+    protected global::System.Web.UI.WebControls.Button btn_staffsave;
+    
+    protected global::System.Web.UI.WebControls.Button btn_selupdate;
+    
+    protected global::System.Web.UI.WebControls.Button btn_selclose;
+    
+    protected global::FarPoint.Web.Spread.FpSpread Fpspread20;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_header;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_add;
+    
+    protected global::System.Web.UI.WebControls.Button btn_plusAdd;
+    
+    protected global::System.Web.UI.WebControls.Button btn_Plusexit;
+    
+    protected global::System.Web.UI.WebControls.Label lbl_interviewer;
+    
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_interviewer;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_interviewer;
+    
+    protected global::System.Web.UI.WebControls.Button btn_interviewerok;
+    
+    protected global::System.Web.UI.WebControls.Button btn_interviewerexit;
 }

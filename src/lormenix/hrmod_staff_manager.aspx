@@ -178,5 +178,65 @@
         <div>
             <br />
         </div>
+        <div id="Plus" runat="server" visible="false" class="popupstyle popupheight1" style="position: fixed;
+            width: 100%; z-index: 1000; height: 100%;">
+            <center>
+                <div class="table" style="background-color: White; height: 150px; width: 238px; border: 5px solid #3399ff; border-top: 25px solid #3399ff; margin-top: 200px; border-radius: 10px;">
+                    <table>
+                        <tr>
+                            <td align="center">
+                                <asp:Label ID="lbl_header" runat="server" Font-Bold="true" Font-Size="Medium"></asp:Label>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td align="center">
+                                <asp:TextBox ID="txt_add" runat="server" MaxLength="30" CssClass="textbox txtheight2 txtcapitalize"
+                                    Style="font-weight: bold; width: 200px; font-family: book antiqua; font-size: medium;"></asp:TextBox>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td align="center" style="line-height: 35px">
+                                <asp:Button ID="btn_plusAdd" runat="server" Text=" Add " Style="font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;" OnClick="btn_plusAdd_OnClick" />
+                                <asp:Button ID="btn_Plusexit" runat="server" Text=" Exit " Style="font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;" OnClick="btn_Plusexit_OnClick" />
+                            </td>
+                        </tr>
+                    </table>
+                </div>
+            </center>
+        </div>
+        <div id="Internal" runat="server" visible="false" class="popupstyle popupheight1" style="position: fixed;
+            width: 100%; z-index: 1000; height: 100%;">
+            <center>
+                <div class="table" style="background-color: White; width: 420px; border: 5px solid #3399ff; border-top: 25px solid #3399ff; margin-top: 150px; border-radius: 10px;">
+                    <table>
+                        <tr>
+                            <td align="center">
+                                <asp:Label ID="lbl_interviewer" runat="server" Font-Bold="true" Font-Size="Medium"></asp:Label>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td>
+                                <div style="max-height: 250px; overflow: auto;">
+                                    <asp:CheckBoxList ID="cbl_interviewer" runat="server" Font-Names="Book Antiqua" Font-Size="Medium">
+                                    </asp:CheckBoxList>
+                                </div>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td align="center">
+                                <asp:TextBox ID="txt_interviewer" runat="server" MaxLength="100" Visible="false" CssClass="textbox txtheight2"
+                                    Style="font-weight: bold; width: 300px; font-family: book antiqua; font-size: medium;"></asp:TextBox>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td align="center" style="line-height: 35px">
+                                <asp:Button ID="btn_interviewerok" runat="server" Text=" Ok " Style="font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;" OnClick="btn_interviewerok_Click" />
+                                <asp:Button ID="btn_interviewerexit" runat="server" Text=" Exit " Style="font-weight: bold; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;" OnClick="btn_interviewerexit_Click" />
+                            </td>
+                        </tr>
+                    </table>
+                </div>
+            </center>
+        </div>
     </center>
 </asp:Content>
