@@ -71,7 +71,7 @@ namespace StaffManager.Tests
         {
             Dictionary<string, string> form = new Dictionary<string, string>(Fields);
             form[Name(buttonId)] = "x";
-            return client.PostAsync(url, new FormUrlEncodedContent(form)).Result;
+            return client.PostAsync(url, Encode(form)).Result;
         }
 
         /// <summary>The decoded inner text of the element with this control id, tags stripped.</summary>
@@ -109,9 +109,16 @@ namespace StaffManager.Tests
             return Name(id).Replace('$', '_');
         }
 
+        /// <summary>The form as a browser posts it (FormUrlEncodedContent refuses a view state over 64 KB).</summary>
+        private static StringContent Encode(Dictionary<string, string> form)
+        {
+            string body = string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value)));
+            return new StringContent(body, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
+        }
+
         private Browser Post(Dictionary<string, string> form)
         {
-            Load(client.PostAsync(url, new FormUrlEncodedContent(form)).Result);
+            Load(client.PostAsync(url, Encode(form)).Result);
             return this;
         }
 
