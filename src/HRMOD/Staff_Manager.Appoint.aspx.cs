@@ -92,10 +92,10 @@ function myFunction(box) { return true; }
         string college = row == null ? ddlcollege.SelectedValue : Convert.ToString(row["college_code"]);
         ViewState["apptCollege"] = college;
         ViewState["apptAppl"] = null;
-        BindCodes(ddl_pappointed, "SELECT desig_code, desig_name FROM designation WHERE college_code = @p0 ORDER BY desig_name", college);
-        BindCodes(ddl_appdept, "SELECT dept_code, dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", college);
-        BindCodes(ddl_appstype, "SELECT stype_code, stype_name FROM staff_type WHERE college_code = @p0 ORDER BY stype_name", college);
-        BindCodes(ddl_payscale, "SELECT scale_id, scale_name FROM pay_scale WHERE college_code = @p0 ORDER BY scale_name", college);
+        BindNames(ddl_pappointed, "SELECT desig_code, desig_name FROM designation WHERE college_code = @p0 ORDER BY desig_name", college);
+        BindNames(ddl_appdept, "SELECT dept_code, dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", college);
+        BindNames(ddl_appstype, "SELECT stype_code, stype_name FROM staff_type WHERE college_code = @p0 ORDER BY stype_name", college);
+        BindNames(ddl_payscale, "SELECT scale_id, scale_name FROM pay_scale WHERE college_code = @p0 ORDER BY scale_name", college);
         BindLookup(ddl_Stream, "Stream");
         BindLookup(ddl_appcat, "Category");
         BindLookup(ddl_shift, "Shift");
@@ -142,17 +142,6 @@ function myFunction(box) { return true; }
         btn_update.Visible = row != null;
         err.Visible = lblstfalert.Visible = false;
         Application.Visible = divStfChild.Visible = Exper.Visible = DegCert.Visible = false;
-    }
-
-    /// <summary>Fills a list with the college's codes and names, after a "Select" item.</summary>
-    private void BindCodes(DropDownList list, string sql, string college)
-    {
-        list.Items.Clear();
-        list.Items.Add(new ListItem("Select", ""));
-        foreach (DataRow row in d2.Select(sql, college).Rows)
-        {
-            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
-        }
     }
 
     /// <summary>Selects the item with this value, or none when the list has no such item.</summary>

@@ -91,21 +91,6 @@ function onvenchange() { hideAll('_lbl_alertc'); }
         Summarize(list, summary, caption);
     }
 
-    private static void TickAll(CheckBox all, CheckBoxList list, TextBox summary, string caption)
-    {
-        foreach (ListItem item in list.Items)
-        {
-            item.Selected = all.Checked;
-        }
-        Summarize(list, summary, caption);
-    }
-
-    private static void Recount(CheckBox all, CheckBoxList list, TextBox summary, string caption)
-    {
-        all.Checked = list.Items.Count > 0 && list.Items.Cast<ListItem>().All(i => i.Selected);
-        Summarize(list, summary, caption);
-    }
-
     protected void cb_cdept_CheckedChange(object sender, EventArgs e)
     {
         TickAll(cb_cdept, cbl_cdept, txt_cdept, "Department");

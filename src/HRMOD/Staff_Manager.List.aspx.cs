@@ -103,20 +103,32 @@ function display1() { hideAll('_lbl_validation'); }
         summary.Text = ticked.Length == 0 ? "--Select--" : ticked.Length == 1 ? ticked[0].Text : caption + " (" + ticked.Length + ")";
     }
 
-    private void SelectAll(CheckBox all, CheckBoxList list, TextBox summary, string caption)
+    /// <summary>"Select All" ticked or unticked: every item follows it.</summary>
+    protected static void TickAll(CheckBox all, CheckBoxList list, TextBox summary, string caption)
     {
         foreach (ListItem item in list.Items)
         {
             item.Selected = all.Checked;
         }
         Summarize(list, summary, caption);
+    }
+
+    /// <summary>An item ticked or unticked: "Select All" shows whether all are.</summary>
+    protected static void Recount(CheckBox all, CheckBoxList list, TextBox summary, string caption)
+    {
+        all.Checked = list.Items.Count > 0 && list.Items.Cast<ListItem>().All(i => i.Selected);
+        Summarize(list, summary, caption);
+    }
+
+    private void SelectAll(CheckBox all, CheckBoxList list, TextBox summary, string caption)
+    {
+        TickAll(all, list, summary, caption);
         LoadList();
     }
 
     private void PickListChanged(CheckBox all, CheckBoxList list, TextBox summary, string caption)
     {
-        all.Checked = list.Items.Count > 0 && list.Items.Cast<ListItem>().All(i => i.Selected);
-        Summarize(list, summary, caption);
+        Recount(all, list, summary, caption);
         LoadList();
     }
 

@@ -61,17 +61,6 @@ public partial class Staff_Manager
         return staff;
     }
 
-    /// <summary>Fills a drop-down with "Select" and the code and name rows of a query.</summary>
-    private void BindNames(DropDownList list, string sql, object value)
-    {
-        list.Items.Clear();
-        list.Items.Add(new ListItem("Select", ""));
-        foreach (DataRow row in d2.Select(sql, value).Rows)
-        {
-            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
-        }
-    }
-
     /// <summary>Reads a pop-up's date box; false after telling the user when it holds no dd/MM/yyyy date.</summary>
     private bool CheckDate(TextBox box, string caption, out DateTime date)
     {

@@ -98,6 +98,17 @@ public partial class Staff_Manager : Page, IRequiresSessionState
         Plus1.Visible = false;
     }
 
+    /// <summary>Fills a drop-down with "Select" and the code and name rows of a query.</summary>
+    protected void BindNames(DropDownList list, string sql, object value)
+    {
+        list.Items.Clear();
+        list.Items.Add(new ListItem("Select", ""));
+        foreach (DataRow row in d2.Select(sql, value).Rows)
+        {
+            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
+        }
+    }
+
     private void BindCollege(DropDownList list)
     {
         list.DataSource = d2.Select("SELECT college_code, collname FROM college ORDER BY collname");
