@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Web.SessionState;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using DravanoDataAccess;
 
@@ -68,6 +69,46 @@ public partial class Staff_Manager : Page, IRequiresSessionState
             d2.Execute("DELETE FROM lookup_value WHERE category = @p0 AND value = @p1", category, list.SelectedValue);
             BindLookup(list, category);
         }
+    }
+
+    /// <summary>Shows the "+"/"-" buttons of lookup lists; they start hidden (Visible or display:none) until their form opens.</summary>
+    protected static void ShowLookupButtons(params Button[] buttons)
+    {
+        foreach (Button button in buttons)
+        {
+            button.Visible = true;
+            // The page sets these styles as the attribute "Style", which Mono keeps apart from the Style collection.
+            string style = button.Attributes["Style"];
+            if (style != null)
+            {
+                button.Attributes["Style"] = style.Replace("display: none;", "");
+            }
+        }
+    }
+
+    /// <summary>"+": opens a form's add-value panel (caption, box, Add, Exit) for a lookup list. A category "Degree/UG"
+    /// is the list of one parent value; its caption is the part before "/".</summary>
+    protected void ShowAddValue(Panel panel, HtmlGenericControl caption, TextBox box, string category, DropDownList list)
+    {
+        caption.InnerText = category.Split('/')[0];
+        box.Text = "";
+        ViewState[panel.ID] = category + "|" + list.UniqueID;
+        panel.Visible = true;
+    }
+
+    /// <summary>The add-value panel's Add: adds the typed value to the list the panel was opened for, selects it and closes
+    /// the panel; returns that list, or null (the panel stays open) when nothing was typed.</summary>
+    protected DropDownList AddValue(Panel panel, TextBox box)
+    {
+        string[] target = ((string)ViewState[panel.ID]).Split('|');
+        DropDownList list = (DropDownList)FindControl(target[1]);
+        if (!AddLookup(target[0], box.Text, list))
+        {
+            Alert("Enter a value to add");
+            return null;
+        }
+        panel.Visible = false;
+        return list;
     }
 
     /// <summary>Opens the Plus1 add-a-value pop-up for a lookup list.</summary>
