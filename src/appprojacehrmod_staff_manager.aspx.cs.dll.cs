@@ -685,6 +685,185 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(116, System.Web.UI.WebControls.UnitType.Pixel);
             return @__ctrl;
         }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel __BuildControlpanelqualification() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.panelqualification = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "panelqualification";
+            @__ctrl.BackColor = System.Drawing.Color.White;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(2D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(600D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "background-color: #ffccff; border-radius: 10px; margin-top: 100px;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table>\r\n<tr>\r\n<td colspan=\"4\" align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblheaderquli());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblgraduation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtngraduationadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlgraduation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtngraduationminus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblgraduationvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbldegreeinfromation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtndegreeadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddldegreeinfromation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtndegreeremove());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbldegereevalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblspecalization());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnspecalizationadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlspecalization());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnspecalizationremove());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblspecalizationvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblyearofpassing());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_yofp());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlcaldatestart0());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblyearofvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbluniversity());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnunivesityadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddluniversity());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnuniversityremove());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbluniversityvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblinstitution());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtninstitutionadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlinstitution());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtninstitutionremove());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblinstitutionvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel039());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</tr>\r\n<tr>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel040());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblclass());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblcalssstar());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_class());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td colspan=\"4\" align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnqualificationadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnqualificationupdate());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_qdelete());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnqualificationexit());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n</table>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblqualificationvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnqualificationadd() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnqualificationadd = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnqualificationadd";
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnqualificationadd_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnqualificationupdate() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnqualificationupdate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnqualificationupdate";
+            @__ctrl.Text = "Update";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnqualificationupdate_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_qdelete() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_qdelete = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_qdelete";
+            @__ctrl.Text = "Delete";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btn_qdelete_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnqualificationexit() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnqualificationexit = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnqualificationexit";
+            @__ctrl.Text = "Exit";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnqualificationexit_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblqualificationvalidation() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblqualificationvalidation = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblqualificationvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            return @__ctrl;
+        }
         #endregion
     }
 }

@@ -615,6 +615,125 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblheaderfamily() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblheaderfamily = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblheaderfamily";
+            @__ctrl.Text = "Family Details";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: #191970;");
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblrelationship() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblrelationship = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblrelationship";
+            @__ctrl.Text = "Relationship";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel __BuildControlpanelfamily() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.panelfamily = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "panelfamily";
+            @__ctrl.BackColor = System.Drawing.Color.White;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(2D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(600D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "background-color: #ffccff; border-radius: 10px; margin-top: 100px;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table>\r\n<tr>\r\n<td colspan=\"4\" align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblheaderfamily());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrelationship());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlrelationship());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnminus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrelationvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblnamestar());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_rname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender72());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrage());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblagestar());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_rage());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender07());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrqualification());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnrqualificationadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlrqualification());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnrqualificationminus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrqualificationvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblrgender());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlrbrmale());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlrbrfemale());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblstatus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnstatusadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlrstatus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnstatusminus());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblstatusvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblincome());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td>\r\n\r\n</td>\r\n<td>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblincomestar());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_rincome());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender073());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td colspan=\"4\" align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnfamilyadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnfailyupdate());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_fdelete());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnfamilyexit());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n</table>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblfamilyvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            return @__ctrl;
+        }
     }
 }
 

@@ -801,6 +801,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control330() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control331), null);
+            @__ctrl.HeaderText = "S.No";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control333(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -808,6 +814,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control334() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control335), null);
+            @__ctrl.HeaderText = "Graduation";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control338(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -815,16 +827,119 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControl__control341() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_degree";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control341);
             return @__ctrl;
+        }
+
+        public void __DataBinding__control341(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Degree"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControl__control342() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_degreecode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control342);
             return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control331(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control332());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control332() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lnk_qualsno";
+            @__ctrl.CommandName = "Select";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control332);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control332(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CommandArgument = System.Convert.ToString(Container.DataItemIndex, System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control333(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control335(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control336());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control337());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control336() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_graduation";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control336);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control336(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Graduation"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control337() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_graduationcode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control337);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control337(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Graduation_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control338(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         }
     }
 }

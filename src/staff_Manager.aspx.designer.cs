@@ -530,6 +530,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control379() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control380), null);
+            @__ctrl.HeaderText = "S.No";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control382(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -537,6 +543,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control383() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control384), null);
+            @__ctrl.HeaderText = "College";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control386(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -544,6 +556,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control387() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control388), null);
+            @__ctrl.HeaderText = "From";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control390(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -551,6 +569,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control391() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control392), null);
+            @__ctrl.HeaderText = "To";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control394(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -558,6 +582,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control395() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control396), null);
+            @__ctrl.HeaderText = "Organization";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control399(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -565,6 +595,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control400() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control401), null);
+            @__ctrl.HeaderText = "Designation";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control404(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -572,6 +608,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control405() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control406), null);
+            @__ctrl.HeaderText = "Experience in";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control409(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -579,6 +621,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control410() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control411), null);
+            @__ctrl.HeaderText = "Year";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control413(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -586,6 +634,12 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control414() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control415), null);
+            @__ctrl.HeaderText = "Month";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control417(@__ctrl.ItemStyle);
             return @__ctrl;
         }
 
@@ -593,6 +647,584 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TemplateField __BuildControl__control418() {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control419), null);
+            @__ctrl.HeaderText = "Total (Months)";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control421(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control380(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control381());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control381() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lnk_expsno";
+            @__ctrl.CommandName = "Select";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control381);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control381(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CommandArgument = System.Convert.ToString(Container.DataItemIndex, System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control382(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control384(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control385());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control385() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expcollege";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control385);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control385(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("College"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control386(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control388(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control389());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control389() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expfrom";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control389);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control389(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("From"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control390(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control392(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control393());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control393() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expto";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control393);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control393(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("To"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control394(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control396(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control397());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control398());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control397() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_organization";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control397);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control397(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Organization"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control398() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_organizationcode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control398);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control398(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Organization_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control399(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control401(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control402());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control403());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control402() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expdesignation";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control402);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control402(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Designation"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control403() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expdesignationcode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control403);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control403(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Designation_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control404(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control406(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control407());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control408());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control407() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expin";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control407);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control407(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Experience in"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control408() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expincode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control408);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control408(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Experiencein_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control409(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control411(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control412());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control412() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expyear";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control412);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control412(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Year"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control413(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control415(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control416());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control416() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_expmonth";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control416);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control416(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Month"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control417(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control419(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control420());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control420() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_exptotal";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control420);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control420(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Total (Months)"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control421(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnexpinremove() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexpinremove = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnexpinremove";
+            @__ctrl.Text = "-";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnexpinremove_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblreasons() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblreasons = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblreasons";
+            @__ctrl.Text = "Reasons for relieving";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnreasonadd() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnreasonadd = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnreasonadd";
+            @__ctrl.Text = "+";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnreasonadd_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlreasons() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            this.ddlreasons = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlreasons";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnreasonremove() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnreasonremove = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnreasonremove";
+            @__ctrl.Text = "-";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnreasonremove_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblduties() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblduties = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblduties";
+            @__ctrl.Text = "Duties";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_duties() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_duties = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_duties";
+            @__ctrl.MaxLength = 200;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(250D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnexperienceadd() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexperienceadd = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnexperienceadd";
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnexperienceadd_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnexperienceupdate() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexperienceupdate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnexperienceupdate";
+            @__ctrl.Text = "Update";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnexperienceupdate_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_edelete() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btn_edelete = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_edelete";
+            @__ctrl.Text = "Delete";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btn_edelete_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnexperienceexit() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexperienceexit = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnexperienceexit";
+            @__ctrl.Text = "Exit";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnexperienceexit_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblexpvalidation() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblexpvalidation = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblexpvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
             return @__ctrl;
         }
     }

@@ -1142,7 +1142,10 @@ namespace ASP {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender18 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CalendarExtender18";
+            @__ctrl.TargetControlID = "txt_appdate";
+            @__ctrl.Format = "dd/MM/yyyy";
             return @__ctrl;
         }
 
@@ -1196,7 +1199,10 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender18 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender18";
+            @__ctrl.TargetControlID = "tbappno";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
 
@@ -1205,7 +1211,11 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender63 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender63";
+            @__ctrl.TargetControlID = "txt_fathername";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = " .";
             return @__ctrl;
         }
 
@@ -1216,6 +1226,9 @@ namespace ASP {
             this.ImageButton12 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImageButton12";
+            @__ctrl.ImageUrl = "../images/close.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 20px; margin-left: 470px;");
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton12_Click);
             return @__ctrl;
         }
 
@@ -1226,6 +1239,9 @@ namespace ASP {
             this.Label86 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label86";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "*";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1235,6 +1251,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel24 = @__ctrl;
             @__ctrl.ID = "UpdatePanel24";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control173));
+            @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             return @__ctrl;
         }
 
@@ -1244,6 +1262,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel25 = @__ctrl;
             @__ctrl.ID = "UpdatePanel25";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control174));
+            @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             return @__ctrl;
         }
 
@@ -1253,6 +1273,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel26 = @__ctrl;
             @__ctrl.ID = "UpdatePanel26";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control175));
+            @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             return @__ctrl;
         }
 
@@ -1262,6 +1284,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel27 = @__ctrl;
             @__ctrl.ID = "UpdatePanel27";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control176));
+            @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             return @__ctrl;
         }
 
@@ -1272,6 +1296,12 @@ namespace ASP {
             this.btn_appexit = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_appexit";
+            @__ctrl.Text = "Exit";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btn_appexit_Click);
             return @__ctrl;
         }
 
@@ -1282,6 +1312,14 @@ namespace ASP {
             this.btn_delete = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_delete";
+            @__ctrl.Text = "Delete";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.OnClientClick = "return confirm('Delete this application?');";
+            @__ctrl.Click += new System.EventHandler(this.btn_delete_Click);
             return @__ctrl;
         }
 
@@ -1292,6 +1330,12 @@ namespace ASP {
             this.btn_save = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_save";
+            @__ctrl.Text = "Save";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btn_save_Click);
             return @__ctrl;
         }
 
@@ -1300,7 +1344,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.collapsfamilypanel1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "collapsfamilypanel1";
+            @__ctrl.TargetControlID = "pa";
+            @__ctrl.CollapseControlID = "panelfamilycollaps";
+            @__ctrl.ExpandControlID = "panelfamilycollaps";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblfamilycollaps";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagefamilycollaps";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1309,7 +1363,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.colpspanelex2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "colpspanelex2";
+            @__ctrl.TargetControlID = "panelheaderquli";
+            @__ctrl.CollapseControlID = "panelqulificationcolpas";
+            @__ctrl.ExpandControlID = "panelqulificationcolpas";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblfilter1";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagefilter1";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1320,6 +1384,11 @@ namespace ASP {
             this.ddlbgroup = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlbgroup";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1330,6 +1399,14 @@ namespace ASP {
             this.ddlcollege1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlcollege1";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(250D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlcollege1_SelectedIndexChanged);
             return @__ctrl;
         }
 
@@ -1340,6 +1417,11 @@ namespace ASP {
             this.ddlcommunity = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlcommunity";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1350,6 +1432,11 @@ namespace ASP {
             this.ddlmstatus = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlmstatus";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1360,6 +1447,11 @@ namespace ASP {
             this.ddlreligion = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlreligion";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1370,6 +1462,11 @@ namespace ASP {
             this.ddlstitle = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlstitle";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1380,6 +1477,13 @@ namespace ASP {
             this.lablevalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lablevalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
             return @__ctrl;
         }
 
@@ -1390,6 +1494,13 @@ namespace ASP {
             this.lbl_aplalert = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_aplalert";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
             return @__ctrl;
         }
 
@@ -1400,6 +1511,10 @@ namespace ASP {
             this.lblappdate = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblappdate";
+            @__ctrl.Text = "Application Date";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1410,6 +1525,12 @@ namespace ASP {
             this.lblappdatevalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblappdatevalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1420,6 +1541,9 @@ namespace ASP {
             this.lblastar = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblastar";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "*";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1430,6 +1554,10 @@ namespace ASP {
             this.lblbgroup = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblbgroup";
+            @__ctrl.Text = "Blood Group";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1440,6 +1568,12 @@ namespace ASP {
             this.lblbgroupvalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblbgroupvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1450,6 +1584,10 @@ namespace ASP {
             this.lblcaste = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblcaste";
+            @__ctrl.Text = "Caste";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1460,6 +1598,10 @@ namespace ASP {
             this.lblcollege1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblcollege1";
+            @__ctrl.Text = "College";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1470,6 +1612,10 @@ namespace ASP {
             this.lblcommunity = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblcommunity";
+            @__ctrl.Text = "Community";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1480,6 +1626,12 @@ namespace ASP {
             this.lblcommvalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblcommvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1490,6 +1642,10 @@ namespace ASP {
             this.lbldob = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbldob";
+            @__ctrl.Text = "Date of Birth";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1500,6 +1656,10 @@ namespace ASP {
             this.lblenqno = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblenqno";
+            @__ctrl.Text = "Application No";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1510,6 +1670,10 @@ namespace ASP {
             this.lblfathername = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblfathername";
+            @__ctrl.Text = "Father Name";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1520,6 +1684,9 @@ namespace ASP {
             this.lblfatherstar = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblfatherstar";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "*";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1530,6 +1697,12 @@ namespace ASP {
             this.lblfathervalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblfathervalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1540,6 +1713,10 @@ namespace ASP {
             this.lblgender = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblgender";
+            @__ctrl.Text = "Gender";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1550,6 +1727,10 @@ namespace ASP {
             this.lblmstatus = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblmstatus";
+            @__ctrl.Text = "Marital Status";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1560,6 +1741,12 @@ namespace ASP {
             this.lblmstatusvalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblmstatusvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1570,6 +1757,10 @@ namespace ASP {
             this.lblreligion = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblreligion";
+            @__ctrl.Text = "Religion";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1580,6 +1771,12 @@ namespace ASP {
             this.lblreligionvalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblreligionvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1590,6 +1787,13 @@ namespace ASP {
             this.lblsemerror = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblsemerror";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
             return @__ctrl;
         }
 
@@ -1600,6 +1804,10 @@ namespace ASP {
             this.lbltitle = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbltitle";
+            @__ctrl.Text = "Title";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1610,6 +1818,12 @@ namespace ASP {
             this.lbltitlevalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbltitlevalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1620,6 +1834,14 @@ namespace ASP {
             this.pa = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "pa";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<center>\r\n<table>\r\n<tr>\r\n<td align=\"right\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnfamily());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFamily_grid());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n</table>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFamily());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</center>\r\n"));
             return @__ctrl;
         }
 
@@ -1630,6 +1852,15 @@ namespace ASP {
             this.panelexperiencecollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelexperiencecollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblfilter2());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagefilter2());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -1640,6 +1871,15 @@ namespace ASP {
             this.panelfamilycollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelfamilycollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblfamilycollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagefamilycollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -1690,6 +1930,14 @@ namespace ASP {
             this.panelheaderquli = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelheaderquli";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<center>\r\n<table>\r\n<tr>\r\n<td align=\"right\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnqualification());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n<tr>\r\n<td align=\"center\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlqualification_grid());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n</tr>\r\n</table>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlQualification());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</center>\r\n"));
             return @__ctrl;
         }
 
@@ -1740,6 +1988,15 @@ namespace ASP {
             this.panelqulificationcolpas = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelqulificationcolpas";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblfilter1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagefilter1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -1760,6 +2017,11 @@ namespace ASP {
             this.rbfemale = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rbfemale";
+            @__ctrl.Text = "Female";
+            @__ctrl.GroupName = "gender";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1770,6 +2032,12 @@ namespace ASP {
             this.rbmale = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "rbmale";
+            @__ctrl.Text = "Male";
+            @__ctrl.GroupName = "gender";
+            @__ctrl.Checked = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1780,6 +2048,13 @@ namespace ASP {
             this.tbappno = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbappno";
+            @__ctrl.MaxLength = 20;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1790,6 +2065,13 @@ namespace ASP {
             this.txt_appdate = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_appdate";
+            @__ctrl.MaxLength = 10;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1800,6 +2082,889 @@ namespace ASP {
             this.txt_fathername = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_fathername";
+            @__ctrl.MaxLength = 100;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control173(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<td class=\"style5\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblfirstname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td class=\"style25\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblfirstnamestar());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_firstname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender60());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td class=\"style27\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblfirstnamevalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfirstname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfirstname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfirstname";
+            @__ctrl.Text = "First Name";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfirstnamestar() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfirstnamestar = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfirstnamestar";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "*";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_firstname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_firstname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_firstname";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender60() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender60 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender60";
+            @__ctrl.TargetControlID = "txt_firstname";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = " .";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfirstnamevalidation() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfirstnamevalidation = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfirstnamevalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control174(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<td class=\"style5\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllblmiddlename());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td class=\"style25\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_middlename());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender61());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblmiddlename() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblmiddlename = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblmiddlename";
+            @__ctrl.Text = "Middle Name";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_middlename() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_middlename = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_middlename";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender61() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender61 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender61";
+            @__ctrl.TargetControlID = "txt_middlename";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = " .";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control175(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<td class=\"style5\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbllastname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n<td class=\"style25\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_lastname());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender62());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</td>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbllastname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbllastname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbllastname";
+            @__ctrl.Text = "Last Name";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_lastname() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_lastname = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_lastname";
+            @__ctrl.MaxLength = 50;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender62() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender62 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender62";
+            @__ctrl.TargetControlID = "txt_lastname";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = " .";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control176(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_dob());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender17());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControllbldobvalidation());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_dob() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_dob = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_dob";
+            @__ctrl.MaxLength = 10;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight2";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender17() {
+            global::AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender17 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender17";
+            @__ctrl.TargetControlID = "txt_dob";
+            @__ctrl.Format = "dd/MM/yyyy";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbldobvalidation() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lbldobvalidation = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbldobvalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfamilycollaps() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfamilycollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfamilycollaps";
+            @__ctrl.Text = "Family";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagefamilycollaps() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagefamilycollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagefamilycollaps";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnfamily() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnfamily = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnfamily";
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 800px;");
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnfamily_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.GridView __BuildControlFamily_grid() {
+            global::System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.GridView();
+            this.Family_grid = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Family_grid";
+            @__ctrl.Visible = false;
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.__BuildControl__control293(@__ctrl.Columns);
+            @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.Family_grid_OnRowDataCommand);
+            @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.Family_grid_OnRowCommand);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control293(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            @__ctrl.Add(this.__BuildControl__control294());
+            @__ctrl.Add(this.__BuildControl__control298());
+            @__ctrl.Add(this.__BuildControl__control303());
+            @__ctrl.Add(this.__BuildControl__control307());
+            @__ctrl.Add(this.__BuildControl__control311());
+            @__ctrl.Add(this.__BuildControl__control315());
+            @__ctrl.Add(this.__BuildControl__control320());
+            @__ctrl.Add(this.__BuildControl__control325());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control294() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control295), null);
+            @__ctrl.HeaderText = "S.No";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control297(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control295(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control296());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControl__control296() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lnk_famsno";
+            @__ctrl.CommandName = "Select";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control296);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control296(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.LinkButton)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CommandArgument = System.Convert.ToString(Container.DataItemIndex, System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control297(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control298() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control299), null);
+            @__ctrl.HeaderText = "Relationship";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control302(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control299(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control300());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control301());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control300() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_relationship";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control300);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control300(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Relationship"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control301() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_relationshipcode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control301);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control301(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Relationship_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control302(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control303() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control304), null);
+            @__ctrl.HeaderText = "Name";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control306(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control304(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control305());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control305() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famname";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control305);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control305(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Name"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control306(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control307() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control308), null);
+            @__ctrl.HeaderText = "Gender";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control310(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control308(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control309());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control309() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famgender";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control309);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control309(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Gender"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control310(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control311() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control312), null);
+            @__ctrl.HeaderText = "Age";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control314(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control312(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control313());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control313() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famage";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control313);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control313(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Age"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control314(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control315() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control316), null);
+            @__ctrl.HeaderText = "Qualification";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control319(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control316(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control317());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control318());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control317() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famqualification";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control317);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control317(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Qualification"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control318() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famqualificationcode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control318);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control318(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Qualification_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control319(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control320() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control321), null);
+            @__ctrl.HeaderText = "Status";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control324(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control321(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control322());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control323());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control322() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famstatus";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control322);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control322(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Status"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control323() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famstatuscode";
+            @__ctrl.Visible = false;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control323);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control323(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Status_code"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control324(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control325() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control326), null);
+            @__ctrl.HeaderText = "Income (per Month)";
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control328(@__ctrl.ItemStyle);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control326(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control327());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control327() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_famincome";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control327);
+            return @__ctrl;
+        }
+
+        public void __DataBinding__control327(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
+            @__ctrl.Text = System.Convert.ToString(this.Eval("Income"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control328(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlFamily() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Family = @__ctrl;
+            @__ctrl.ID = "Family";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%; border-style: 1px;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<center>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelfamily());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</center>\r\n"));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfilter1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfilter1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfilter1";
+            @__ctrl.Text = "Qualification";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagefilter1() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagefilter1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagefilter1";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnqualification() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnqualification = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnqualification";
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 800px;");
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnqualification_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlQualification() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Qualification = @__ctrl;
+            @__ctrl.ID = "Qualification";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%; border-style: 1px;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<center>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelqualification());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</center>\r\n"));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfilter2() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfilter2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfilter2";
+            @__ctrl.Text = "Experience";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagefilter2() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagefilter2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagefilter2";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
             return @__ctrl;
         }
     }

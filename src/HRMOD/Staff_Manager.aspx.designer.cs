@@ -3112,4 +3112,144 @@ public partial class Staff_Manager {
     protected global::System.Web.UI.WebControls.Button btn_printmaster17;
     
     protected global::Usercontrols_PrintMaster Printmaster9;
+    
+    protected global::System.Web.UI.WebControls.Label lblfirstname;
+    
+    protected global::System.Web.UI.WebControls.Label lblfirstnamestar;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_firstname;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender60;
+    
+    protected global::System.Web.UI.WebControls.Label lblfirstnamevalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblmiddlename;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_middlename;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender61;
+    
+    protected global::System.Web.UI.WebControls.Label lbllastname;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_lastname;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender62;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_dob;
+    
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender17;
+    
+    protected global::System.Web.UI.WebControls.Label lbldobvalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblfamilycollaps;
+    
+    protected global::System.Web.UI.WebControls.Image imagefamilycollaps;
+    
+    protected global::System.Web.UI.WebControls.Button btnfamily;
+    
+    protected global::System.Web.UI.WebControls.GridView Family_grid;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl Family;
+    
+    protected global::System.Web.UI.WebControls.Label lblfilter1;
+    
+    protected global::System.Web.UI.WebControls.Image imagefilter1;
+    
+    protected global::System.Web.UI.WebControls.Button btnqualification;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl Qualification;
+    
+    protected global::System.Web.UI.WebControls.Label lblfilter2;
+    
+    protected global::System.Web.UI.WebControls.Image imagefilter2;
+    
+    protected global::System.Web.UI.WebControls.Label lblheaderfamily;
+    
+    protected global::System.Web.UI.WebControls.Label lblrelationship;
+    
+    protected global::System.Web.UI.WebControls.Panel panelfamily;
+    
+    protected global::System.Web.UI.WebControls.Panel panelqualification;
+    
+    protected global::System.Web.UI.WebControls.Button btnqualificationadd;
+    
+    protected global::System.Web.UI.WebControls.Button btnqualificationupdate;
+    
+    protected global::System.Web.UI.WebControls.Button btn_qdelete;
+    
+    protected global::System.Web.UI.WebControls.Button btnqualificationexit;
+    
+    protected global::System.Web.UI.WebControls.Label lblqualificationvalidation;
+    
+    protected global::System.Web.UI.WebControls.Button btnexpinremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblreasons;
+    
+    protected global::System.Web.UI.WebControls.Button btnreasonadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlreasons;
+    
+    protected global::System.Web.UI.WebControls.Button btnreasonremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblduties;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_duties;
+    
+    protected global::System.Web.UI.WebControls.Button btnexperienceadd;
+    
+    protected global::System.Web.UI.WebControls.Button btnexperienceupdate;
+    
+    protected global::System.Web.UI.WebControls.Button btn_edelete;
+    
+    protected global::System.Web.UI.WebControls.Button btnexperienceexit;
+    
+    protected global::System.Web.UI.WebControls.Label lblexpvalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefstreet;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefstreetstar;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_refstreet;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender40;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefcity;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefcityadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlrefcity;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefcityremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefcityvalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefdistrict;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefdistrictadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlrefdistrict;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefdistrictremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefdistrictvalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefstate;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefstateadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlrefstate;
+    
+    protected global::System.Web.UI.WebControls.Button btnrefstateremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefstatevalidation;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefpincode;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefpincodestar;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_refpincode;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender41;
+    
+    protected global::System.Web.UI.WebControls.Label lblrefresphone;
 }
