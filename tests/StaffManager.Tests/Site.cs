@@ -71,7 +71,7 @@ namespace StaffManager.Tests
         {
             Dictionary<string, string> form = new Dictionary<string, string>(Fields);
             form[Name(buttonId)] = "x";
-            return client.PostAsync(url, new FormUrlEncodedContent(form)).Result;
+            return client.PostAsync(url, Encode(form)).Result;
         }
 
         /// <summary>The decoded inner text of the element with this control id, tags stripped.</summary>
@@ -109,9 +109,16 @@ namespace StaffManager.Tests
             return Name(id).Replace('$', '_');
         }
 
+        /// <summary>The form url-encoded (FormUrlEncodedContent refuses a value as long as a big __VIEWSTATE under Mono).</summary>
+        private static HttpContent Encode(Dictionary<string, string> form)
+        {
+            return new StringContent(string.Join("&", form.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value))),
+                System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
+        }
+
         private Browser Post(Dictionary<string, string> form)
         {
-            Load(client.PostAsync(url, new FormUrlEncodedContent(form)).Result);
+            Load(client.PostAsync(url, Encode(form)).Result);
             return this;
         }
 
