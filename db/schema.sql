@@ -365,3 +365,145 @@ INSERT IGNORE INTO lookup_value (category, value) VALUES
     ('Nationality', 'Indian'), ('Nationality', 'Other'),
     ('Language', 'English'), ('Language', 'Hindi'), ('Language', 'Tamil'), ('Language', 'Telugu'), ('Language', 'Malayalam'),
     ('Language', 'Kannada');
+
+-- Application profile sections (App_div, below experience): one table of rows per section, each row kept with its
+-- application. The "+"/"-" lists of these sections are lookup values (categories such as 'Seminar Type', 'Book Title').
+CREATE TABLE IF NOT EXISTS applicant_seminar (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    sem_type VARCHAR(200) NULL,
+    program VARCHAR(200) NULL,
+    from_date DATE NULL,
+    to_date DATE NULL,
+    place VARCHAR(200) NULL,
+    sponsor VARCHAR(200) NULL,
+    title VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_journal (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    journal_type VARCHAR(200) NULL,
+    journal_name VARCHAR(200) NULL,
+    publisher VARCHAR(200) NULL,
+    volume_no VARCHAR(50) NULL,
+    issue_no VARCHAR(50) NULL,
+    periodicity VARCHAR(200) NULL,
+    period VARCHAR(100) NULL,
+    page_no VARCHAR(50) NULL,
+    title VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_book (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    pub_date DATE NULL,
+    publisher VARCHAR(200) NULL,
+    address VARCHAR(500) NULL,
+    title VARCHAR(200) NULL,
+    cost VARCHAR(50) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_editor_book (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    editor_type VARCHAR(200) NULL,
+    pub_date DATE NULL,
+    publisher VARCHAR(200) NULL,
+    address VARCHAR(500) NULL,
+    title VARCHAR(200) NULL,
+    cost VARCHAR(50) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_award (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    award_date DATE NULL,
+    name VARCHAR(200) NULL,
+    organization VARCHAR(200) NULL,
+    address VARCHAR(500) NULL,
+    nature VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_project (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    title VARCHAR(200) NULL,
+    from_date DATE NULL,
+    to_date DATE NULL,
+    remarks VARCHAR(500) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_research (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    name VARCHAR(200) NULL,
+    category VARCHAR(200) NULL,
+    research_type VARCHAR(200) NULL,
+    remarks VARCHAR(500) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_grant (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    grant_date DATE NULL,
+    name VARCHAR(200) NULL,
+    address VARCHAR(500) NULL,
+    title VARCHAR(200) NULL,
+    amount VARCHAR(50) NULL,
+    letter_no VARCHAR(50) NULL,
+    letter_date DATE NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_patent (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    title VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_guide (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    guide_date DATE NULL,
+    nature VARCHAR(200) NULL,
+    title VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_membership (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    body VARCHAR(200) NULL,
+    address VARCHAR(500) NULL,
+    join_date DATE NULL,
+    membership_no VARCHAR(50) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+CREATE TABLE IF NOT EXISTS applicant_committee (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    committee VARCHAR(200) NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);
+
+-- Other certificates: a name and number with the uploaded file itself.
+CREATE TABLE IF NOT EXISTS applicant_certificate (
+    id INT AUTO_INCREMENT PRIMARY KEY,
+    appl_id INT NOT NULL,
+    cert_name VARCHAR(200) NOT NULL,
+    cert_no VARCHAR(100) NULL,
+    file_name VARCHAR(255) NOT NULL,
+    content_type VARCHAR(100) NULL,
+    file_data LONGBLOB NOT NULL,
+    FOREIGN KEY (appl_id) REFERENCES applicant (appl_id) ON DELETE CASCADE
+);

@@ -682,7 +682,10 @@ namespace ASP
             this.btnjtypeadd = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnjtypeadd";
+            @__ctrl.Text = "+";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnjtypeadd_Click);
             return @__ctrl;
         }
 
@@ -693,7 +696,10 @@ namespace ASP
             this.btnjtyperemove = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnjtyperemove";
+            @__ctrl.Text = "-";
             @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnjtyperemove_Click);
             return @__ctrl;
         }
 
@@ -704,7 +710,14 @@ namespace ASP
             this.ddljtype = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddljtype";
-            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(175D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddljtype_OnSelectedIndexChanged);
             return @__ctrl;
         }
 
@@ -715,7 +728,12 @@ namespace ASP
             this.lblheadjournal = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblheadjournal";
-            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: #191970;");
+            @__ctrl.Text = "Journal Publication";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -726,7 +744,10 @@ namespace ASP
             this.lbljtype = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbljtype";
-            @__ctrl.Visible = false;
+            @__ctrl.Text = "Type";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
     }

@@ -690,5 +690,36 @@ namespace ASP {
             __ctrl.Click += new System.EventHandler(this.btnexitsem_Click);
             return __ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel __BuildControlpanelsem() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.panelsem = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "panelsem";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 200px; height: 70px;");
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <center>\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlcapsem());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_semtype());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender46());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnaddsem());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp;\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnexitsem());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </center>\r\n                                "));
+            return @__ctrl;
+        }
     }
 }

@@ -619,5 +619,109 @@ namespace ASP
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </center>\r\n                                "));
             return @__ctrl;
         }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel __BuildControlpanelpg() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Panel();
+            this.panelpg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "panelpg";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 200px; height: 70px;");
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <center>\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlcappg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControltxt_pg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender54());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <br />\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnaddpg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        &nbsp;\r\n                                        "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnexitpg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </center>\r\n                                "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlcappg() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("caption");
+            this.cappg = @__ctrl;
+            @__ctrl.ID = "cappg";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 16px; top: 16px; font-weight: bold; font-variant: Medium-caps");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_pg() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.txt_pg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txt_pg";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender54() {
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender54 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender54";
+            @__ctrl.TargetControlID = "txt_pg";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = ",/-() ";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnaddpg() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnaddpg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnaddpg";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Click += new System.EventHandler(this.btnaddpg_Click);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnexitpg() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnexitpg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnexitpg";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Exit";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Click += new System.EventHandler(this.btnexitpg_Click);
+            return @__ctrl;
+        }
     }
 }

@@ -266,6 +266,7 @@ namespace ASP
             grid.GridLines = GridLines.Both;
             grid.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
             grid.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            grid.Columns.Add(SelectColumn());
             // RowDataBound runs once for every row, including the header and footer rows, so the
             // handler has to check the row type before it reads cells.
             grid.RowDataBound += new GridViewRowEventHandler(Award_grid_OnRowDataCommand);

@@ -164,6 +164,7 @@ namespace ASP {
             // The header colour is RGB (51,153,255), which is #3399FF in hex.
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(153)))), ((int)(((byte)(255)))));
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
             // RowDataBound is wired to a handler named ...OnRowDataCommand, and RowCommand to
             // ...OnRowCommand. Each fires once per row as it binds, and once for each
             // command-button click.

@@ -249,6 +249,7 @@ namespace ASP {
             #line 3927 "..\..\Hrdmodule\hrmod_staff_manager.aspx"
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
 
+            @__ctrl.Columns.Add(this.SelectColumn());
             #line default
             #line hidden
             #line 3931 "..\..\Hrdmodule\hrmod_staff_manager.aspx"
@@ -1200,12 +1201,20 @@ namespace ASP {
             return @__ctrl;
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlJournalPub1() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+        private global::System.Web.UI.WebControls.GridView __BuildControlJournalPub1() {
+            global::System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.GridView();
             this.JournalPub1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "JournalPub1";
             @__ctrl.Visible = false;
+            @__ctrl.AutoGenerateColumns = true;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
+            @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.JournalPub1_OnRowDataCommand);
+            @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.JournalPub1_OnRowCommand);
             return @__ctrl;
         }
 
@@ -1216,7 +1225,13 @@ namespace ASP {
             this.btnjournaladd = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnjournaladd";
-            @__ctrl.Visible = false;
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 800px;");
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnjournaladd_Click);
             return @__ctrl;
         }
     }

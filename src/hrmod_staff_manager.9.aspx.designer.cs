@@ -482,6 +482,7 @@ namespace ASP {
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(153)))), ((int)(((byte)(255)))));
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
             @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.PGrants_grid_OnRowDataCommand);
             @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.PGrants_grid_OnRowCommand);
             return @__ctrl;

@@ -299,6 +299,7 @@ namespace ASP {
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(51)), ((int)(153)), ((int)(255)));
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
             // RowDataBound runs once for every row, including header and footer rows. Per-row
             // formatting lives in Seminar_grid_OnRowDataCommand.
             @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.Seminar_grid_OnRowDataCommand);

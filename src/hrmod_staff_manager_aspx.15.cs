@@ -411,6 +411,7 @@ namespace ASP
             grid.GridLines = GridLines.Both;
             grid.HeaderStyle.BackColor = Color.FromArgb(51, 153, 255);
             grid.HeaderStyle.ForeColor = Color.White;
+            grid.Columns.Add(SelectColumn());
             // The RowDataBound handler's name says RowDataCommand. It is hooked to row binding,
             // not to commands.
             grid.RowDataBound += new GridViewRowEventHandler(EditorBook_grid_OnRowDataCommand);

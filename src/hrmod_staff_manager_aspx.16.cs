@@ -706,6 +706,7 @@ namespace ASP {
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
             // RowDataBound runs for every row as it is bound, header row included, and RowCommand
             // handles button clicks inside the rows. Both are attached to project_detail_grid_*
             // handlers.

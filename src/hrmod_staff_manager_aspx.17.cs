@@ -1584,7 +1584,11 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender053 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender053";
+            @__ctrl.TargetControlID = "txt_pmaddress";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.ValidChars = "/,.() ";
             return @__ctrl;
         }
 
@@ -1596,6 +1600,13 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Professionalm_grid";
             @__ctrl.Visible = false;
+            @__ctrl.AutoGenerateColumns = true;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(51, 153, 255);
+            @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            @__ctrl.Columns.Add(this.SelectColumn());
+            @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.Professionalm_grid_OnRowDataCommand);
+            @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.Professionalm_grid_OnRowCommand);
             return @__ctrl;
         }
 
@@ -1606,6 +1617,9 @@ namespace ASP {
             this.btnpmjoindyearadd = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnpmjoindyearadd";
+            @__ctrl.Text = "+";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
             return @__ctrl;
         }
 
@@ -1616,6 +1630,10 @@ namespace ASP {
             this.btnpmnameadd = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnpmnameadd";
+            @__ctrl.Text = "+";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnpmnameadd_Click);
             return @__ctrl;
         }
 
@@ -1626,6 +1644,10 @@ namespace ASP {
             this.btnpmnameremove = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnpmnameremove";
+            @__ctrl.Text = "-";
+            @__ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-weight: bold; font-family: book antiqua; font-size: medium; margin-left: 0px; width: 25px; background-color: #6699ee; border-radius: 6px;");
+            @__ctrl.Click += new System.EventHandler(this.btnpmnameremove_Click);
             return @__ctrl;
         }
 
@@ -1636,7 +1658,13 @@ namespace ASP {
             this.btnprofadd = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnprofadd";
-            @__ctrl.Visible = false;
+            @__ctrl.Text = "Add";
+            @__ctrl.Font.Bold = true;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 800px;");
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Click += new System.EventHandler(this.btnprofadd_Click);
             return @__ctrl;
         }
 
@@ -1647,6 +1675,13 @@ namespace ASP {
             this.ddlpmjoindyear = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlpmjoindyear";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(175D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Visible = false;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             return @__ctrl;
         }
 
@@ -1657,6 +1692,14 @@ namespace ASP {
             this.ddlpmname = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlpmname";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(175D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlpmname_OnSelectedIndexChanged);
             return @__ctrl;
         }
 
@@ -1667,6 +1710,10 @@ namespace ASP {
             this.lblpmaddress = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpmaddress";
+            @__ctrl.Text = "Address";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1677,6 +1724,9 @@ namespace ASP {
             this.lblpmaddressstar = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpmaddressstar";
+            @__ctrl.Text = "*";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Visible = false;
             return @__ctrl;
         }
 
@@ -1687,6 +1737,10 @@ namespace ASP {
             this.lblpmjonidyear = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpmjonidyear";
+            @__ctrl.Text = "Joined Year";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1697,6 +1751,10 @@ namespace ASP {
             this.lblpmname = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpmname";
+            @__ctrl.Text = "Name";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
 
@@ -1707,6 +1765,12 @@ namespace ASP {
             this.lblpmnamevalidation = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpmnamevalidation";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "";
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(5D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
 
@@ -1717,6 +1781,9 @@ namespace ASP {
             this.txt_pmaddress = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_pmaddress";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(175D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "textbox txtheight1 ";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
     }

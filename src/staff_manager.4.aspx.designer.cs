@@ -1154,7 +1154,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.Collapseother = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Collapseother";
+            @__ctrl.TargetControlID = "panelheaderother";
+            @__ctrl.CollapseControlID = "pnlother";
+            @__ctrl.ExpandControlID = "pnlother";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblother";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imageother";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1163,7 +1173,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.CollapsiblePanelExtender1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CollapsiblePanelExtender1";
+            @__ctrl.TargetControlID = "panelheadersematt";
+            @__ctrl.CollapseControlID = "panelsemorgcollaps";
+            @__ctrl.ExpandControlID = "panelsemorgcollaps";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblfilter3";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagefilter3";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1172,7 +1192,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.CollapsiblePanelExtender11 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CollapsiblePanelExtender11";
+            @__ctrl.TargetControlID = "panelheaderguide";
+            @__ctrl.CollapseControlID = "panelguidecollaps";
+            @__ctrl.ExpandControlID = "panelguidecollaps";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblcollapsguide";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagecollapsguide";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1181,7 +1211,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.CollapsiblePanelExtender2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CollapsiblePanelExtender2";
+            @__ctrl.TargetControlID = "panelheaderorg";
+            @__ctrl.CollapseControlID = "panelsemattndcollaps";
+            @__ctrl.ExpandControlID = "panelsemattndcollaps";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblfilter4";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagefilter4";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1190,7 +1230,17 @@ namespace ASP {
             global::AjaxControlToolkit.CollapsiblePanelExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CollapsiblePanelExtender();
             this.CollapsiblePanelExtender9 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CollapsiblePanelExtender9";
+            @__ctrl.TargetControlID = "panelheaderpg";
+            @__ctrl.CollapseControlID = "panelcollapspg";
+            @__ctrl.ExpandControlID = "panelcollapspg";
+            @__ctrl.Collapsed = true;
+            @__ctrl.TextLabelID = "lblpgcollaps";
+            @__ctrl.CollapsedSize = 0;
+            @__ctrl.ImageControlID = "imagecollaps";
+            @__ctrl.CollapsedImage = "../images/right.jpeg";
+            @__ctrl.ExpandedImage = "../images/down.jpeg";
             return @__ctrl;
         }
 
@@ -1890,6 +1940,16 @@ namespace ASP {
             this.panelheaderguide = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelheaderguide";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                <table>\r\n                                    <tr>\r\n                                        <td align=\"right\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnguideadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td align=\"center\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlGuide_grid());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlGuide());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             return @__ctrl;
         }
 
@@ -1910,6 +1970,14 @@ namespace ASP {
             this.panelheaderother = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelheaderother";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                <table>\r\n                                    <tr>\r\n                                        <td align=\"right\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnother());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td align=\"center\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlgrdothers());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelother());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             return @__ctrl;
         }
 
@@ -1920,6 +1988,16 @@ namespace ASP {
             this.panelheaderpg = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelheaderpg";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                <table>\r\n                                    <tr>\r\n                                        <td align=\"right\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtngrantsadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td align=\"center\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlPGrants_grid());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlGrants());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelpg());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             return @__ctrl;
         }
 
@@ -1948,6 +2026,16 @@ namespace ASP {
             this.panelheadersematt = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelheadersematt";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <center>\r\n                                <table>\r\n                                    <tr>\r\n                                        <td align=\"right\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnsemattendadd());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td align=\"center\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControlSeminar_grid());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlSeminarAttend());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlpanelsem());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                        "));
             return @__ctrl;
         }
 
@@ -1958,6 +2046,15 @@ namespace ASP {
             this.paneljournalcollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "paneljournalcollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblfilterjournal());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagejournal());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -1968,6 +2065,15 @@ namespace ASP {
             this.panelpatencollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelpatencollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblpatencollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagepatencollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -1978,6 +2084,15 @@ namespace ASP {
             this.panelpmcollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelpmcollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblpmcollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagepmcollaps());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -2007,6 +2122,15 @@ namespace ASP {
             this.panelsemattndcollaps = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panelsemattndcollaps";
+            @__ctrl.CssClass = "cpHeader";
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(113, 157, 219);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(1034D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControllblfilter4());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+            @__parser.AddParsedSubObject(this.__BuildControlimagefilter4());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
 
@@ -2962,6 +3086,118 @@ namespace ASP {
             this.imagefilter2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "imagefilter2";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfilter4() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfilter4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfilter4";
+            @__ctrl.Text = "Seminar Organized";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagefilter4() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagefilter4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagefilter4";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblfilterjournal() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblfilterjournal = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblfilterjournal";
+            @__ctrl.Text = "Journal Publication";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagejournal() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagejournal = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagejournal";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblpatencollaps() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblpatencollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblpatencollaps";
+            @__ctrl.Text = "Patent";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagepatencollaps() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagepatencollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagepatencollaps";
+            @__ctrl.CssClass = "cpimage";
+            @__ctrl.ImageUrl = "../images/right.jpeg";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllblpmcollaps() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
+            this.lblpmcollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblpmcollaps";
+            @__ctrl.Text = "Professional Membership";
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlimagepmcollaps() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.imagepmcollaps = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "imagepmcollaps";
             @__ctrl.CssClass = "cpimage";
             @__ctrl.ImageUrl = "../images/right.jpeg";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.Right;

@@ -34,10 +34,12 @@ function checkDate() {
 
     protected void btnaddp_Click(object sender, EventArgs e)
     {
+        AddValue(panelp, txt_p);
     }
 
     protected void btnexitp_Click(object sender, EventArgs e)
     {
+        panelp.Visible = false;
     }
 
     protected void btndegreeadd_Click(object sender, EventArgs e)
@@ -145,50 +147,62 @@ function checkDate() {
 
     protected void btnadde_Click(object sender, EventArgs e)
     {
+        AddValue(panele, txt_e);
     }
 
     protected void btnexite_Click(object sender, EventArgs e)
     {
+        panele.Visible = false;
     }
 
     protected void btnanameadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Awards, ddlaname);
     }
 
     protected void ddlaname_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblanamevalidation.Visible = false;
     }
 
     protected void btnanameremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Awards, ddlaname);
     }
 
     protected void btnaoanameadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Awards, ddlaoaname);
     }
 
     protected void ddlaoaname_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblaonamevalidation.Visible = false;
     }
 
     protected void btnaoanameremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Awards, ddlaoaname);
     }
 
     protected void btnrrtypeadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Researches, ddlrrtype);
     }
 
     protected void ddlrrtype_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblrrtypevalidation.Visible = false;
     }
 
     protected void btnrryperemvoe_Click(object sender, EventArgs e)
     {
+        RemoveValue(Researches, ddlrrtype);
     }
 
     protected void btnresearachdetailsadd_Click(object sender, EventArgs e)
     {
+        StoreSection(Researches, true);
     }
 
     protected void btnmove_Click(object sender, EventArgs e)
@@ -279,22 +293,27 @@ function checkDate() {
 
     protected void btnbpnameadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Books, ddlbpname);
     }
 
     protected void ddlbpname_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblbpnamevalidation.Visible = false;
     }
 
     protected void btnbpnameremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Books, ddlbpname);
     }
 
     protected void btnaddr_Click(object sender, EventArgs e)
     {
+        AddValue(panelr, txt_r);
     }
 
     protected void btnexitr_Click(object sender, EventArgs e)
     {
+        panelr.Visible = false;
     }
 
     protected void btngrelationadd_Click(object sender, EventArgs e)
@@ -416,58 +435,72 @@ function checkDate() {
 
     protected void btnjnameadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Journals, ddljname);
     }
 
     protected void ddljname_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lbljnamevalidation.Visible = false;
     }
 
     protected void btnjanmeremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Journals, ddljname);
     }
 
     protected void btnpublisheradd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Journals, ddlpublisher);
     }
 
     protected void ddlpublisher_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblpublishervalidation.Visible = false;
     }
 
     protected void btnpublisherremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Journals, ddlpublisher);
     }
 
     protected void btnperiodicityadd_Click(object sender, EventArgs e)
     {
+        OpenAddValue(Journals, ddlperiodicity);
     }
 
     protected void ddlperiodicity_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        lblpriodicityvalidation.Visible = false;
     }
 
     protected void btnperiodicityremove_Click(object sender, EventArgs e)
     {
+        RemoveValue(Journals, ddlperiodicity);
     }
 
     protected void btnbadd_Click(object sender, EventArgs e)
     {
+        AddValue(panelb, txt_b);
     }
 
     protected void btnbexit_Click(object sender, EventArgs e)
     {
+        panelb.Visible = false;
     }
 
     protected void btnadda_Click(object sender, EventArgs e)
     {
+        AddValue(panela, txt_a);
     }
 
     protected void btnexita_Click(object sender, EventArgs e)
     {
+        panela.Visible = false;
     }
 
     protected void btnrpojectadd_Clcik(object sender, EventArgs e)
     {
+        OpenSection(Projects, -1);
     }
 
     protected void ddlcaste_OnSelectedIndexChanged(object sender, EventArgs e)

@@ -1092,7 +1092,7 @@ public partial class Staff_Manager {
     
     protected global::System.Web.UI.WebControls.Button btnbookspublishedupdate;
     
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl JournalPub1;
+    protected global::System.Web.UI.WebControls.GridView JournalPub1;
     
     protected global::System.Web.UI.WebControls.Button btnjournaladd;
     
@@ -3390,4 +3390,92 @@ public partial class Staff_Manager {
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender41;
     
     protected global::System.Web.UI.WebControls.Label lblrefresphone;
+    
+    protected global::System.Web.UI.WebControls.Label lblfilter4;
+    
+    protected global::System.Web.UI.WebControls.Image imagefilter4;
+    
+    protected global::System.Web.UI.WebControls.Label lblfilterjournal;
+    
+    protected global::System.Web.UI.WebControls.Image imagejournal;
+    
+    protected global::System.Web.UI.WebControls.Label lblpatencollaps;
+    
+    protected global::System.Web.UI.WebControls.Image imagepatencollaps;
+    
+    protected global::System.Web.UI.WebControls.Label lblpmcollaps;
+    
+    protected global::System.Web.UI.WebControls.Image imagepmcollaps;
+    
+    protected global::System.Web.UI.WebControls.Panel panelsem;
+    
+    protected global::System.Web.UI.WebControls.Panel panelpg;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl cappg;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_pg;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender54;
+    
+    protected global::System.Web.UI.WebControls.Button btnaddpg;
+    
+    protected global::System.Web.UI.WebControls.Button btnexitpg;
+    
+    protected global::System.Web.UI.WebControls.Panel panelpatent;
+    
+    protected global::System.Web.UI.WebControls.Label lblprtitle;
+    
+    protected global::System.Web.UI.WebControls.Button btnprtitleadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlprtitle;
+    
+    protected global::System.Web.UI.WebControls.Button btnprtitleremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblprtitlevalidation;
+    
+    protected global::System.Web.UI.WebControls.Button btnpatentdetailsadd;
+    
+    protected global::System.Web.UI.WebControls.Button btnpatentdetailsupdate;
+    
+    protected global::System.Web.UI.WebControls.Button btn_ptdelete;
+    
+    protected global::System.Web.UI.WebControls.Button btnpatentexit;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl Guide;
+    
+    protected global::System.Web.UI.WebControls.Panel panelguide;
+    
+    protected global::System.Web.UI.WebControls.Panel panelg;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl capg;
+    
+    protected global::System.Web.UI.WebControls.TextBox txt_g;
+    
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender56;
+    
+    protected global::System.Web.UI.WebControls.Button btnaddg;
+    
+    protected global::System.Web.UI.WebControls.Button btnexitg;
+    
+    protected global::System.Web.UI.WebControls.Panel paneladmin;
+    
+    protected global::System.Web.UI.WebControls.Label lblacmname;
+    
+    protected global::System.Web.UI.WebControls.Button btnacmnameadd;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlacmname;
+    
+    protected global::System.Web.UI.WebControls.Button btnacmnameremove;
+    
+    protected global::System.Web.UI.WebControls.Label lblacmnamevalidation;
+    
+    protected global::System.Web.UI.WebControls.Button btnadmindetailsadd;
+    
+    protected global::System.Web.UI.WebControls.Button btnadmindetailsupdate;
+    
+    protected global::System.Web.UI.WebControls.Button btn_acdelete;
+    
+    protected global::System.Web.UI.WebControls.Button btnadminexit;
+    
+    protected global::System.Web.UI.WebControls.Panel panelother;
 }
