@@ -15,16 +15,17 @@ using System.Net.Mime;
 public partial class Staff_Manager : System.Web.UI.Page
 {
     /// <summary>
-    /// Clears the entered text and hides the small entry panel and the book pop-up together, with
+    /// Removes the opened book row, then clears the entered text and hides the small entry panel and the book pop-up together, with
     /// its error message, so none of them stays on screen after a delete.
     /// </summary>
     protected void btn_bkdelete_Click(object sender, EventArgs e)
     {
+        RemoveRow(Books.Rows);
         txt_b.Text = "";
         panelb.Visible = false;
         Book.Visible = false;
-        panel_errmsg.Visible = false;
-        lblerrmsg.Visible = false;
+        panelbooks.Visible = false;
+        lblvalidationbook.Visible = false;
     }
     /// <summary>
     /// Hides the book pop-up and its validation label but leaves the entered values in place.

@@ -2776,10 +2776,6 @@ public partial class Staff_Manager {
     
     protected global::System.Web.UI.WebControls.TextBox txt_pmobile;
     
-    protected global::System.Web.UI.WebControls.Panel panel_errmsg;
-    
-    protected global::System.Web.UI.WebControls.Label lblerrmsg;
-    
     /// <summary>
     /// form1 control.
     /// </summary>
