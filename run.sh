@@ -66,9 +66,12 @@ http {
 }
 NGINX
     nginx -c "$RUN/nginx.conf"
-    for _ in $(seq 120); do
-        [ "$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$HTTP_PORT/HRMOD/Staff_Manager.aspx")" = 200 ] && break
-        sleep 1
+    # The first request of each page waits for the host to load or compile it.
+    for page in HRMOD/Staff_Manager.aspx lormenix/hrmod_staff_manager.aspx; do
+        for _ in $(seq 120); do
+            [ "$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$HTTP_PORT/$page")" = 200 ] && break
+            sleep 1
+        done
     done
 }
 
