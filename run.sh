@@ -76,10 +76,17 @@ NGINX
 }
 
 stop() {
-    [ -f "$RUN/nginx.pid" ] && nginx -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
-    [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null || true
-    [ -f "$RUN/mysqld.pid" ] && kill "$(cat "$RUN/mysqld.pid")" 2>/dev/null || true
-    sleep 1
+    local pids=""
+    for name in nginx fastcgi mysqld; do
+        [ -f "$RUN/$name.pid" ] && pids="$pids $(cat "$RUN/$name.pid")"
+    done
+    [ -n "$pids" ] && kill $pids 2>/dev/null || true
+    for pid in $pids; do
+        for _ in $(seq 30); do
+            kill -0 "$pid" 2>/dev/null || break
+            sleep 0.5
+        done
+    done
     rm -f "$RUN"/*.pid "$RUN/fcgi.sock"
 }
 
