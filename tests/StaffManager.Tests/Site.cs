@@ -8,6 +8,9 @@ using System.Web;
 using System.Xml.Linq;
 using MySqlConnector;
 
+// One test at a time: Mono's loader and the site's host have failed under the tests' parallel first requests.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace StaffManager.Tests
 {
     /// <summary>
