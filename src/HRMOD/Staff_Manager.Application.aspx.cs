@@ -864,19 +864,8 @@ function checkDate() {
 
     private void BindCollegeLists()
     {
-        BindList(ddlpapplide, "SELECT desig_code, desig_name FROM designation WHERE college_code = @p0 ORDER BY desig_name", ddlcollege1.SelectedValue);
-        BindList(ddldeptapplied, "SELECT dept_code, dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", ddlcollege1.SelectedValue);
-    }
-
-    /// <summary>Fills a list with "Select" and the rows of a query (value, text).</summary>
-    private void BindList(DropDownList list, string sql, params object[] values)
-    {
-        list.Items.Clear();
-        list.Items.Add(new ListItem("Select", ""));
-        foreach (DataRow row in d2.Select(sql, values).Rows)
-        {
-            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
-        }
+        BindNames(ddlpapplide, "SELECT desig_code, desig_name FROM designation WHERE college_code = @p0 ORDER BY desig_name", ddlcollege1.SelectedValue);
+        BindNames(ddldeptapplied, "SELECT dept_code, dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", ddlcollege1.SelectedValue);
     }
 
     protected void ddlcollege1_SelectedIndexChanged(object sender, EventArgs e)
@@ -1112,7 +1101,7 @@ function checkDate() {
     {
         if (rbowncollege.Checked)
         {
-            BindList(ddlorganization, "SELECT collname, collname FROM college ORDER BY collname");
+            BindNames(ddlorganization, "SELECT collname, collname FROM college ORDER BY collname");
         }
         else
         {
@@ -1231,12 +1220,7 @@ function checkDate() {
         }
         else if (list != null)
         {
-            list.ClearSelection();
-            ListItem item = list.Items.FindByValue(value);
-            if (item != null)
-            {
-                item.Selected = true;
-            }
+            Pick(list, value);
         }
         else if (pair != null)
         {

@@ -144,17 +144,6 @@ function myFunction(box) { return true; }
         Application.Visible = divStfChild.Visible = Exper.Visible = DegCert.Visible = false;
     }
 
-    /// <summary>Selects the item with this value, or none when the list has no such item.</summary>
-    private static void Pick(DropDownList list, object value)
-    {
-        list.ClearSelection();
-        ListItem item = list.Items.FindByValue(Convert.ToString(value));
-        if (item != null)
-        {
-            item.Selected = true;
-        }
-    }
-
     private static string DateText(object value)
     {
         return value is DateTime ? ((DateTime)value).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : "";

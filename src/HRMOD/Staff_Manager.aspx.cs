@@ -140,13 +140,24 @@ public partial class Staff_Manager : Page, IRequiresSessionState
     }
 
     /// <summary>Fills a drop-down with "Select" and the code and name rows of a query.</summary>
-    protected void BindNames(DropDownList list, string sql, object value)
+    protected void BindNames(DropDownList list, string sql, params object[] values)
     {
         list.Items.Clear();
         list.Items.Add(new ListItem("Select", ""));
-        foreach (DataRow row in d2.Select(sql, value).Rows)
+        foreach (DataRow row in d2.Select(sql, values).Rows)
         {
             list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
+        }
+    }
+
+    /// <summary>Selects the item with this value, or none when the list has no such item.</summary>
+    protected static void Pick(ListControl list, object value)
+    {
+        list.ClearSelection();
+        ListItem item = list.Items.FindByValue(Convert.ToString(value));
+        if (item != null)
+        {
+            item.Selected = true;
         }
     }
 
