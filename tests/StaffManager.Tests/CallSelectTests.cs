@@ -44,7 +44,8 @@ namespace StaffManager.Tests
 
             public Browser OpenLormenix()
             {
-                return new Browser().Open(Lormenix).Set(L + "ddlscollege", College.ToString()).PostBack(L + "ddlscollege");
+                // Go as well: when the college is already the selected one, choosing it again changes nothing.
+                return new Browser().Open(Lormenix).Set(L + "ddlscollege", College.ToString()).PostBack(L + "ddlscollege").Click(L + "btn_sgo");
             }
 
             public string Status(string appl)

@@ -46,6 +46,10 @@ namespace StaffManager.Tests
         public Browser Tick(string id)
         {
             Match input = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(Name(id)) + "\"[^>]*>");
+            if (!input.Success)
+            {
+                throw new InvalidOperationException("The page shows no check box " + id);
+            }
             return Set(id, Attr(input.Value, "value") ?? "on");
         }
 
