@@ -34,7 +34,6 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Font.Bold = true;
             @__ctrl.AutoPostBack = true;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: -105px;");
             @__ctrl.CssClass = "textbox ddlstyle ddlheight3";
             // Handlers are attached by method name. Renaming a handler in the page class without
             // changing it here stops the build.

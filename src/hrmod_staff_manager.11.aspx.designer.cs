@@ -915,7 +915,6 @@ namespace ASP
             __ctrl.ID = "cb_sinterviewdet";
             __ctrl.Visible = false;
             __ctrl.AutoPostBack = true;
-            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "margin-left: -786px;");
             __ctrl.Font.Bold = true;
             __ctrl.Font.Names = new string[] { "Book Antiqua" };
             __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
@@ -1172,7 +1171,7 @@ namespace ASP
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_interviewer";
             __ctrl.Text = "Select Interviewer";
-            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 600px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-weight: bold; margin-left: 0px; font-family: book antiqua; font-size: medium; background-color: #6699ee; border-radius: 6px;");
             __ctrl.Click += new System.EventHandler(this.btn_interviewer_OnClick);
             return __ctrl;
         }

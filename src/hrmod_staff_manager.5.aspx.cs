@@ -127,9 +127,6 @@ namespace ASP
             checkBox.ID = "cb_interviewdet";
             // The check box starts hidden and only appears after server code makes it visible.
             checkBox.Visible = false;
-            // The large negative margin pulls the box left to line up with the layout around it.
-            // Changing the width of the container shifts where the box sits.
-            checkBox.Attributes["Style"] = "margin-left: -786px;";
             checkBox.Font.Bold = true;
             checkBox.Font.Names = new string[] { "Book Antiqua" };
             checkBox.Font.Size = FontUnit.Medium;

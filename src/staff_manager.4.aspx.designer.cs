@@ -48,7 +48,7 @@ namespace ASP {
             #line default
             #line hidden
             @__parser.AddParsedSubObject(@__ctrl2);
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <table style=\"top: 130px; margin-left: -490px; width: 45" +
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <table style=\"top: 130px; width: 45" +
                         "0px;\">\r\n                                <tr>\r\n                                    <td>\r" +
                         "\n                                        "));
             

@@ -23,15 +23,6 @@ function onvenchange() { hideAll('_lbl_alertc'); }
     private const string ApplicantJoins = " LEFT JOIN department d ON d.dept_code = x.dept_code LEFT JOIN designation g ON g.desig_code = x.desig_code"
         + " LEFT JOIN staff_type t ON t.stype_code = x.stype_code";
 
-    // The Call Letter and Selection mode buttons open their pop-ups at once.
-    partial void OnModeSwitched(int mode)
-    {
-        if (mode == 1 || mode == 2)
-        {
-            OpenEntry(mode, null);
-        }
-    }
-
     /// <summary>Shows a table in a grid: S.No (the table's first column, the row's key, in its Tag), the table's columns,
     /// then the empty extra columns.</summary>
     private static SheetView FillGrid(FpSpread grid, DataTable table, params string[] extra)

@@ -149,7 +149,6 @@ function display1() { hideAll('_lbl_validation'); }
             popup.Visible = false;
         }
         LoadList();
-        OnModeSwitched(mode);
     }
 
     protected void btn_application_OnClick(object sender, EventArgs e)
@@ -714,7 +713,6 @@ function display1() { hideAll('_lbl_validation'); }
     partial void OpenPromotion(string staffCode);
     partial void OpenIncrement(string staffCode);
     partial void OpenLoan(string loanId);
-    partial void OnModeSwitched(int mode);
     partial void ReadLoanList(ref DataTable list);
 
     // Reports: the block's list as an .xlsx named after the report name, or as a printable report.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
@@ -45,19 +46,32 @@ public partial class Staff_Manager
         return staff.Rows.Count == 0 ? null : staff.Rows[0];
     }
 
-    /// <summary>Shows the opened staff member's code and name in a pop-up's two boxes. With none (Add New) it closes the pop-up,
-    /// says where to open one and returns null.</summary>
+    /// <summary>Shows the opened staff member's code and name in a pop-up's two boxes. With none (Add New) the pop-up opens
+    /// with its boxes empty, and null is returned.</summary>
     private DataRow ShowStaff(Control popup, TextBox code, TextBox name)
     {
         DataRow staff = OpenedStaff();
         if (staff == null)
         {
-            popup.Visible = false;
-            Alert("Click the staff member's row in the list");
+            foreach (TextBox box in popup.Controls.OfType<TextBox>())
+            {
+                box.Text = "";
+            }
             return null;
         }
         code.Text = Convert.ToString(staff["staff_code"]);
         name.Text = Convert.ToString(staff["staff_name"]);
+        return staff;
+    }
+
+    /// <summary>The opened staff member, for a Save; null, after saying where to open one, when the pop-up was opened empty.</summary>
+    private DataRow StaffToSave()
+    {
+        DataRow staff = OpenedStaff();
+        if (staff == null)
+        {
+            Alert("Click the staff member's row in the list");
+        }
         return staff;
     }
 
@@ -176,6 +190,11 @@ public partial class Staff_Manager
     /// (and to the new staff code when one is given).</summary>
     private void SaveTransfer(bool correct)
     {
+        DataRow staff = StaffToSave();
+        if (staff == null)
+        {
+            return;
+        }
         DateTime date;
         bool dated = TryDate(txt_transdate, out date);
         string error = !dated ? "Enter the transfer date as dd/MM/yyyy"
@@ -188,7 +207,6 @@ public partial class Staff_Manager
         {
             return;
         }
-        DataRow staff = OpenedStaff();
         string newCode = cb_scode.Checked ? txt_transscode.Text.Trim() : null;
         object[] values = { date, ddl_tocollege.SelectedValue, ddl_tdept.SelectedValue, ddl_tdesig.SelectedValue, newCode, staff["staff_id"],
             staff["staff_code"], staff["college_code"], staff["dept_code"], staff["desig_code"] };
@@ -229,12 +247,16 @@ public partial class Staff_Manager
     /// Relieved.</summary>
     protected void btn_rlsave_OnClick(object sender, EventArgs e)
     {
+        DataRow staff = StaffToSave();
+        if (staff == null)
+        {
+            return;
+        }
         DateTime date;
         if (!CheckDate(txt_rldate, "relieve date", out date))
         {
             return;
         }
-        DataRow staff = OpenedStaff();
         d2.Execute("REPLACE INTO staff_relieve (staff_id, relieve_date, reason) VALUES (@p0, @p1, @p2)", staff["staff_id"], date, txt_rlreason.Text.Trim());
         d2.Execute("UPDATE staff SET status = 'Relieved' WHERE staff_id = @p0", staff["staff_id"]);
         d2.Execute("UPDATE applicant SET status = 'Relieved' WHERE appl_id = @p0", staff["appl_id"]);
@@ -260,6 +282,11 @@ public partial class Staff_Manager
 
     protected void btn_promsave_OnClick(object sender, EventArgs e)
     {
+        DataRow staff = StaffToSave();
+        if (staff == null)
+        {
+            return;
+        }
         DateTime date;
         if (!CheckDate(txt_promdate, "promotion date", out date))
         {
@@ -270,7 +297,6 @@ public partial class Staff_Manager
             Alert("Select the designation");
             return;
         }
-        DataRow staff = OpenedStaff();
         d2.Execute("INSERT INTO staff_promotion (staff_id, promotion_date, from_desig, to_desig) VALUES (@p0, @p1, @p2, @p3)",
             staff["staff_id"], date, staff["desig_code"], ddl_promdesig.SelectedValue);
         d2.Execute("UPDATE staff SET desig_code = @p1 WHERE staff_id = @p0", staff["staff_id"], ddl_promdesig.SelectedValue);
@@ -294,6 +320,11 @@ public partial class Staff_Manager
 
     protected void btn_incsave_OnClick(object sender, EventArgs e)
     {
+        DataRow staff = StaffToSave();
+        if (staff == null)
+        {
+            return;
+        }
         DateTime date;
         decimal amount;
         if (!CheckDate(txt_incdate, "increment date", out date))
@@ -305,7 +336,7 @@ public partial class Staff_Manager
             Alert("Enter the increment amount");
             return;
         }
-        d2.Execute("INSERT INTO staff_increment (staff_id, increment_date, amount) VALUES (@p0, @p1, @p2)", OpenedStaff()["staff_id"], date, amount);
+        d2.Execute("INSERT INTO staff_increment (staff_id, increment_date, amount) VALUES (@p0, @p1, @p2)", staff["staff_id"], date, amount);
         Increment.Visible = false;
         LoadList();
     }
@@ -326,13 +357,18 @@ public partial class Staff_Manager
 
     protected void btn_aprsave_OnClick(object sender, EventArgs e)
     {
+        DataRow staff = StaffToSave();
+        if (staff == null)
+        {
+            return;
+        }
         if (txt_aprperiod.Text.Trim() == "")
         {
             Alert("Enter the period");
             return;
         }
         d2.Execute("INSERT INTO staff_appraisal (staff_id, period, remarks) VALUES (@p0, @p1, @p2)",
-            OpenedStaff()["staff_id"], txt_aprperiod.Text.Trim(), txt_aprremarks.Text.Trim());
+            staff["staff_id"], txt_aprperiod.Text.Trim(), txt_aprremarks.Text.Trim());
         Appraisal.Visible = false;
         LoadList();
     }

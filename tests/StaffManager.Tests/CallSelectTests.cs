@@ -37,9 +37,10 @@ namespace StaffManager.Tests
                     + "SELECT appl_id, @p1, 10, 0, 0, 'Hall', 'Campus' FROM applicant WHERE appl_no = @p0", appl, date);
             }
 
+            /// <summary>The mode's list, then its form (Add New).</summary>
             public Browser Open(string mode)
             {
-                return new Browser().Open().Set("ddlcollege", College.ToString()).PostBack("ddlcollege").Click(mode);
+                return new Browser().Open().Set("ddlcollege", College.ToString()).PostBack("ddlcollege").Click(mode).Click("btn_addnew");
             }
 
             public Browser OpenLormenix()

@@ -160,9 +160,12 @@ namespace StaffManager.Tests
             Assert.True(page.Shows("Increment"));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM staff_increment WHERE staff_id = @p0", f.Staff)));
 
+            // Add New opens the form empty; its Save asks for a staff member's row.
             page.Click("btn_promotion").Click("btn_addnew");
-            Assert.False(page.Shows("Promotion"));
+            Assert.True(page.Shows("Promotion"));
+            page.Set("txt_promdate", "01/09/2026").Click("btn_promsave");
             Assert.Contains("row in the list", page.Text("lblalerterr"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM staff_promotion WHERE staff_id = @p0", f.Staff)));
         }
     }
 }
