@@ -368,7 +368,6 @@ function display1() { hideAll('_lbl_validation'); }
         where.Add("x.college_code = {0}", ddlcollege.SelectedValue);
         where.In("x.dept_code", cbl_dept);
         where.In("x.desig_code", cbl_desig);
-        where.In("x.stype_code", cbl_stype);
         string sql, history = null;
         if (mode < 3)
         {
@@ -398,6 +397,8 @@ function display1() { hideAll('_lbl_validation'); }
         }
         else
         {
+            // Only staff have a staff type: the Application form gives applicants none.
+            where.In("x.stype_code", cbl_stype);
             // Transfer, Appraisal, Promotion and Increment list their history (Staff_Manager.Staff.aspx.cs).
             sql = StaffHistories.TryGetValue(mode, out history) ? history
                 : "SELECT x.staff_code AS `Staff Code`, x.staff_name AS `Staff Name`, d.dept_name AS `Department`, g.desig_name AS `Designation`, "
