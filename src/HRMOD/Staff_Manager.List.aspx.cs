@@ -67,6 +67,7 @@ function display1() { hideAll('_lbl_validation'); }
         {
             cbladdstatus.Items.Add(new ListItem(status) { Selected = true });
         }
+        cbladdstatus.Items.Insert(1, new ListItem("Called") { Selected = true });
         cbaddstatus.Checked = true;
         Summarize(cbladdstatus, txtaddstatus, "Status");
         ddlsearchappstf.Items.Clear();
@@ -494,7 +495,8 @@ function display1() { hideAll('_lbl_validation'); }
         {
             return;
         }
-        Func<string, int> count = status => list.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["Status"]) == status);
+        // A called applicant is not yet decided: it counts under Applied.
+        Func<string, int> count = status => list.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["Status"]).Replace("Called", "Applied") == status);
         if (mode == 0)
         {
             Label[] labels = { lblapplied, lblselected, lblwaiting, lblrejected, lblappointed, lblrelieved };
