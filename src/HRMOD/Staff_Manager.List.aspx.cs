@@ -491,7 +491,8 @@ function display1() { hideAll('_lbl_validation'); }
 
     private void ShowCounters(int mode, DataTable list)
     {
-        if (!list.Columns.Contains("Status") || mode > 2)
+        // Call Letter lists Applied and Called rows, which neither counter table has labels for.
+        if (!list.Columns.Contains("Status") || mode == 1 || mode > 2)
         {
             return;
         }
