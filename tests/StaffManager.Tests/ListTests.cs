@@ -79,6 +79,38 @@ namespace StaffManager.Tests
         }
 
         [Fact]
+        public void PickListsKeepApplicantsWithoutAStaffTypeAndCalledOnesAndCountersCountTheList()
+        {
+            Fixture f = new Fixture();
+            string called = Db.Unique("A").Replace(" ", "");
+            Db.Insert("INSERT INTO applicant (appl_no, college_code, appl_date, appl_name, status) VALUES (@p0, @p1, '2026-02-01', 'Devi Called', 'Called')", called, f.College);
+            Db.Insert("INSERT INTO staff_type (college_code, stype_name) VALUES (@p0, 'Non Teaching')", f.College);
+            Db.Insert("UPDATE staff SET stype_code = @p0 WHERE staff_code = @p1",
+                Db.Insert("INSERT INTO staff_type (college_code, stype_name) VALUES (@p0, 'Teaching')", f.College), f.Staff1);
+            Browser page = f.Open();
+            Assert.Equal(3, CounterSum(page));
+
+            page.Unset("cbl_stype$1").PostBack("cbl_stype$1");
+            Assert.All(new[] { f.Appl1, f.Appl2, called }, appl => Assert.Contains(appl, page.Html));
+            page.Unset("cbladdstatus$4").PostBack("cbladdstatus$4");   // Rejected
+            Assert.Contains(called, page.Html);
+            Assert.Equal(3, CounterSum(page));
+
+            page.Click("btn_cletter");
+            Assert.Contains(called, page.Html);
+            Assert.False(page.Shows("tbllabel1"));
+            page.Click("btn_appointment");
+            Assert.True(page.Shows("lbl_err"));
+            Assert.DoesNotContain(f.Staff1, page.Html);
+        }
+
+        private static int CounterSum(Browser page)
+        {
+            return new[] { "lblapplied", "lblselected", "lblwaiting", "lblrejected", "lblappointed", "lblrelieved" }
+                .Sum(l => int.Parse(System.Text.RegularExpressions.Regex.Match(page.Text(l), "\\((\\d+)\\)").Groups[1].Value));
+        }
+
+        [Fact]
         public void DateRangeNarrowsTheListAndAReversedRangeIsRefused()
         {
             Fixture f = new Fixture();
