@@ -67,6 +67,7 @@ function display1() { hideAll('_lbl_validation'); }
         {
             cbladdstatus.Items.Add(new ListItem(status) { Selected = true });
         }
+        cbladdstatus.Items.Insert(1, new ListItem("Called") { Selected = true });
         cbaddstatus.Checked = true;
         Summarize(cbladdstatus, txtaddstatus, "Status");
         ddlsearchappstf.Items.Clear();
@@ -367,7 +368,6 @@ function display1() { hideAll('_lbl_validation'); }
         where.Add("x.college_code = {0}", ddlcollege.SelectedValue);
         where.In("x.dept_code", cbl_dept);
         where.In("x.desig_code", cbl_desig);
-        where.In("x.stype_code", cbl_stype);
         string sql, history = null;
         if (mode < 3)
         {
@@ -397,6 +397,8 @@ function display1() { hideAll('_lbl_validation'); }
         }
         else
         {
+            // Only staff have a staff type: the Application form gives applicants none.
+            where.In("x.stype_code", cbl_stype);
             // Transfer, Appraisal, Promotion and Increment list their history (Staff_Manager.Staff.aspx.cs).
             sql = StaffHistories.TryGetValue(mode, out history) ? history
                 : "SELECT x.staff_code AS `Staff Code`, x.staff_name AS `Staff Name`, d.dept_name AS `Department`, g.desig_name AS `Designation`, "
@@ -488,11 +490,13 @@ function display1() { hideAll('_lbl_validation'); }
 
     private void ShowCounters(int mode, DataTable list)
     {
-        if (!list.Columns.Contains("Status") || mode > 2)
+        // Call Letter lists Applied and Called rows, which neither counter table has labels for.
+        if (!list.Columns.Contains("Status") || mode == 1 || mode > 2)
         {
             return;
         }
-        Func<string, int> count = status => list.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["Status"]) == status);
+        // A called applicant is not yet decided: it counts under Applied.
+        Func<string, int> count = status => list.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["Status"]).Replace("Called", "Applied") == status);
         if (mode == 0)
         {
             Label[] labels = { lblapplied, lblselected, lblwaiting, lblrejected, lblappointed, lblrelieved };
