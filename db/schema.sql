@@ -364,7 +364,9 @@ INSERT IGNORE INTO lookup_value (category, value) VALUES
     ('Community', 'OC'), ('Community', 'BC'), ('Community', 'MBC'), ('Community', 'SC'), ('Community', 'ST'),
     ('Nationality', 'Indian'), ('Nationality', 'Other'),
     ('Language', 'English'), ('Language', 'Hindi'), ('Language', 'Tamil'), ('Language', 'Telugu'), ('Language', 'Malayalam'),
-    ('Language', 'Kannada');
+    ('Language', 'Kannada'),
+    ('Certificate', 'Degree Certificate'), ('Certificate', 'Provisional Certificate'), ('Certificate', 'Consolidated Mark Sheet'),
+    ('Certificate', 'Semester Mark Sheets'), ('Certificate', 'Course Completion Certificate'), ('Certificate', 'Transfer Certificate');
 
 -- Application profile sections (App_div, below experience): one table of rows per section, each row kept with its
 -- application. The "+"/"-" lists of these sections are lookup values (categories such as 'Seminar Type', 'Book Title').

@@ -564,7 +564,8 @@ function myFunction(box) { return true; }
         return staffId;
     }
 
-    // Certificates handed in: experience certificates (Exper) by concern, degree certificates (DegCert) by degree and name.
+    // Certificates handed in: experience certificates (Exper) by concern, degree certificates (DegCert) by degree (of the staff member's
+    // application) and name (a fixed list).
     protected void Exp_Click(object sender, EventArgs e)
     {
         if (OpenedStaffId() != null)
@@ -622,7 +623,8 @@ function myFunction(box) { return true; }
             DegCert.Visible = false;
             return;
         }
-        BindLookup(ddl_deg, "Degree");
+        BindNames(ddl_deg, "SELECT DISTINCT q.degree, q.degree FROM applicant_qualification q JOIN staff s ON s.appl_id = q.appl_id WHERE s.staff_code = @p0 "
+            + "ORDER BY 1", SelectedKey);
         BindLookup(ddl_certname, "Certificate");
         ShowDegreeCertificate();
         DegCert.Visible = true;

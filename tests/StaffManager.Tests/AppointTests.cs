@@ -186,8 +186,10 @@ namespace StaffManager.Tests
         public void CertificatesHandedInAreRecordedLoadedAndDeleted()
         {
             Fixture f = new Fixture();
-            string concern = Db.Unique("Concern"), degree = Db.Unique("Degree"), certificate = Db.Unique("Cert");
-            Db.Insert("INSERT INTO lookup_value (category, value) VALUES ('Organization', @p0), ('Degree', @p1), ('Certificate', @p2)", concern, degree, certificate);
+            string concern = Db.Unique("Concern"), degree = Db.Unique("B.Sc"), certificate = "Provisional Certificate";
+            Db.Insert("INSERT INTO lookup_value (category, value) VALUES ('Organization', @p0)", concern);
+            Db.Insert("INSERT INTO applicant_qualification (appl_id, graduation, degree) VALUES (@p0, 'UG', @p1)", f.Applicant, degree);
+            Db.Insert("UPDATE staff SET appl_id = @p0 WHERE staff_code = @p1", f.Applicant, f.Staff);
 
             Browser page = f.Open().Click("btn_addnew").PostBack("Exp");
             Assert.Contains("Appoint the staff member first", page.Text("lblalerterr"));
@@ -202,10 +204,16 @@ namespace StaffManager.Tests
             page.Click("btn_certdel");
             Assert.Null(Db.Scalar("SELECT cert_id FROM staff_certificate WHERE cert_name = @p0", concern));
 
-            page.Click("btn_certclose").PostBack("cdet").Set("ddl_deg", degree).PostBack("ddl_deg").Set("ddl_certname", certificate).PostBack("ddl_certname");
+            page.Click("btn_certclose").PostBack("cdet");
+            Assert.Equal(new[] { "Select", degree }, page.Options("ddl_deg"));
+            Assert.Contains(certificate, page.Options("ddl_certname"));
+            page.Set("ddl_deg", degree).PostBack("ddl_deg").Set("ddl_certname", certificate).PostBack("ddl_certname");
             page.Set("txt_certno", "77").Set("txt_expdate", "01/04/2019").Click("btn_expok");
             Assert.False(page.Shows("DegCert"));
-            Assert.Equal("77|1", Db.Scalar("SELECT CONCAT_WS('|', cert_no, original) FROM staff_certificate WHERE degree = @p0 AND cert_name = @p1", degree, certificate));
+            Assert.Equal("77|1", Db.Scalar("SELECT CONCAT_WS('|', c.cert_no, c.original) FROM staff_certificate c JOIN staff s USING (staff_id) "
+                + "WHERE s.staff_code = @p0 AND c.degree = @p1 AND c.cert_name = @p2", f.Staff, degree, certificate));
+            page = f.OpenStaff().PostBack("cdet").Set("ddl_deg", degree).PostBack("ddl_deg").Set("ddl_certname", certificate).PostBack("ddl_certname");
+            Assert.Equal("01/04/2019", page.Fields[Browser.Name("txt_expdate")]);
         }
 
         [Fact]
