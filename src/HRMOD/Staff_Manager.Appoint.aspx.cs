@@ -678,7 +678,8 @@ function myFunction(box) { return true; }
     // Staff's children: find students (divStfChild), link the ticked ones, list the linked ones (divShowStudDet).
     protected void lbStfDet_Click(object sender, EventArgs e)
     {
-        if (OpenedStaffId() == null)
+        object staffId = OpenedStaffId();
+        if (staffId == null)
         {
             return;
         }
@@ -690,6 +691,7 @@ function myFunction(box) { return true; }
         txtStfChildAdmNo.Text = "";
         Fpspread22.Visible = BtnStudAdd.Visible = lblMainStfErr.Visible = false;
         divStfChild.Visible = true;
+        ShowChildren(staffId);
     }
 
     private void BindStudentValues(DropDownList list, string column)
@@ -747,10 +749,17 @@ function myFunction(box) { return true; }
             d2.Execute("INSERT IGNORE INTO staff_child (staff_id, student_id) SELECT @p0, student_id FROM student WHERE adm_no = @p1", staffId, admNo);
         }
         divStfChild.Visible = false;
-        FillGrid(Fpspread23, d2.Select(StudentColumns + " FROM staff_child c JOIN student t ON t.student_id = c.student_id WHERE c.staff_id = @p0 ORDER BY t.adm_no",
-            staffId), false);
+        ShowChildren(staffId);
+    }
+
+    /// <summary>Lists the staff member's linked children (divShowStudDet), when there are any.</summary>
+    private void ShowChildren(object staffId)
+    {
+        DataTable children = d2.Select(StudentColumns + " FROM staff_child c JOIN student t ON t.student_id = c.student_id WHERE c.staff_id = @p0 ORDER BY t.adm_no",
+            staffId);
+        FillGrid(Fpspread23, children, false);
         lblValStudRep.Visible = false;
-        divStudRep.Visible = divShowStudDet.Visible = true;
+        divStudRep.Visible = divShowStudDet.Visible = children.Rows.Count > 0;
     }
 
     protected void ImageButton15_Click(object sender, ImageClickEventArgs e)

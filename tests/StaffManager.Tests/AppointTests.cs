@@ -243,6 +243,10 @@ namespace StaffManager.Tests
             Assert.True(page.Shows("lblValStudRep"));
             page.PostBack("ImageButton16");
             Assert.False(page.Shows("divShowStudDet"));
+
+            page = f.OpenStaff().PostBack("lbStfDet");
+            Assert.True(page.Shows("divShowStudDet"));
+            Assert.Contains("Other Child", page.Text("Fpspread23"));
         }
     }
 }
