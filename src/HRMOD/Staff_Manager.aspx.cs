@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -42,8 +43,10 @@ public partial class Staff_Manager : Page, IRequiresSessionState
     }
 
     // Lookup values: the lists that "+" adds a typed value to and "-" removes the selected value from, kept by category.
+    // Each bound list's category is kept in the view state, so that a value added to one list is offered by the others at once.
     protected void BindLookup(DropDownList list, string category)
     {
+        ViewState["lookup:" + list.UniqueID] = category;
         list.Items.Clear();
         list.Items.Add(new ListItem("Select", ""));
         foreach (DataRow row in d2.Select("SELECT value FROM lookup_value WHERE category = @p0 ORDER BY value", category).Rows)
@@ -62,6 +65,13 @@ public partial class Staff_Manager : Page, IRequiresSessionState
         }
         d2.Execute("INSERT IGNORE INTO lookup_value (category, value) VALUES (@p0, @p1)", category, value);
         BindLookup(list, category);
+        foreach (string key in ViewState.Keys.Cast<string>().Where(k => k.StartsWith("lookup:", StringComparison.Ordinal) && category.Equals(ViewState[k])).ToList())
+        {
+            DropDownList other = (DropDownList)FindControl(key.Substring(7));
+            string chosen = other.SelectedValue;
+            BindLookup(other, category);
+            Pick(other, chosen);
+        }
         list.SelectedValue = value;
         return true;
     }

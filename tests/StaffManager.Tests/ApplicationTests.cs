@@ -157,6 +157,11 @@ namespace StaffManager.Tests
             page.Set("txt_cont", city).Click("btnaddcont");
             Assert.False(page.Shows("panelcontact"));
             Assert.Equal(city, page.Fields[Browser.Name("ddlpcity")]);
+            page.Click("btnmove");
+            Assert.Equal(city, page.Fields[Browser.Name("ddlccity")]);
+            page.PostBack("lnk_guard");
+            Assert.Contains(city, page.Options("ddlgcity"));
+            page.Click("btn_close");
             page.Click("btnpcityremove");
             Assert.DoesNotContain(city, page.Options("ddlpcity"));
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM lookup_value WHERE category = 'City' AND value = @p0", city));
