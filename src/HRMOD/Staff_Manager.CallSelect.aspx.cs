@@ -562,6 +562,11 @@ function onvenchange() { hideAll('_lbl_alertc'); }
         if (AddLookup(PerformanceCategory, txt_add.Text, ddl_perform))
         {
             Plus.Visible = false;
+            SelectionAlert(null);
+        }
+        else
+        {
+            SelectionAlert("Enter a value to add");
         }
     }
 

@@ -142,6 +142,10 @@ public partial class Staff_Manager : Page, IRequiresSessionState
         {
             Plus1.Visible = false;
         }
+        else
+        {
+            Alert("Enter a value to add");
+        }
     }
 
     protected void btn_Plusexit1_OnClick(object sender, EventArgs e)

@@ -140,6 +140,9 @@ namespace StaffManager.Tests
             string type = Db.Unique("Type");
             Browser page = f.OpenStaff().Click("btn_fplus");
             Assert.Equal("Faculty Type", page.Text("lbl_header1"));
+            page.Click("btn_plusAdd1");
+            Assert.True(page.Shows("Plus1"));
+            Assert.Contains("Enter a value to add", page.Text("lblalerterr"));
             page.Set("txt_add2", type).Click("btn_plusAdd1");
             Assert.False(page.Shows("Plus1"));
             Assert.Equal(type, page.Fields[Browser.Name("ddl_ftype")]);
