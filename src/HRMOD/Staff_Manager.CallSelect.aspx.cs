@@ -118,15 +118,14 @@ function onvenchange() { hideAll('_lbl_alertc'); }
         ListCallApplicants();
     }
 
-    /// <summary>Lists the college's applicants (applied or called) of the picked departments, posts and staff types in Fpspread18:
-    /// a check box to choose each, and a View button on those already called.</summary>
+    /// <summary>Lists the college's applicants (applied or called) of the picked departments and posts in Fpspread18 (applicants
+    /// have no staff type: the Application form gives none): a check box to choose each, and a View button on those already called.</summary>
     private void ListCallApplicants()
     {
         Where where = new Where();
         where.Add("x.college_code = {0}", ddlcollege.SelectedValue);
         where.In("x.dept_code", cbl_cdept);
         where.In("x.desig_code", cbl_cdesig);
-        where.In("x.stype_code", cbl_cstype);
         where.Add("x.status IN ('Applied', 'Called')");
         DataTable list = d2.Select("SELECT x.appl_no AS `Application No`, x.appl_name AS `Name`, d.dept_name AS `Department`, g.desig_name AS `Post Applied For`, "
             + "t.stype_name AS `Staff Type`, x.status AS `Status` FROM applicant x" + ApplicantJoins + where.Sql + " ORDER BY x.appl_no", where.Values.ToArray());

@@ -99,6 +99,8 @@ namespace StaffManager.Tests
             page.Click("btn_cletter");
             Assert.Contains(called, page.Html);
             Assert.False(page.Shows("tbllabel1"));
+            page.Click("btn_addnew").Unset("cbl_cstype$1").PostBack("cbl_cstype$1").Click("btn_go");   // the call letter form's own pick list
+            Assert.True(page.Shows("Fpspread18"));
             page.Click("btn_appointment");
             Assert.True(page.Shows("lbl_err"));
             Assert.DoesNotContain(f.Staff1, page.Html);
