@@ -1,3 +1,8 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace StaffManager.Tests
@@ -17,6 +22,24 @@ namespace StaffManager.Tests
                 Assert.True(page.Shows(mode), mode);
             }
             Assert.Contains(college, page.Options("ddlcollege"));
+        }
+
+        [Fact]
+        public void TheStylesheetAndImagesThatTheApplicationFormNamesAreServed()
+        {
+            Browser page = new Browser().Open().Click("btn_addnew");
+            string[] files = Regex.Matches(page.Html, "\\.\\./(?:images|Styles)/[\\w.]+").Cast<Match>().Select(m => m.Value).Distinct().ToArray();
+
+            Assert.Contains("../Styles/Site.css", files);
+            Assert.Contains("../images/close.png", files);
+            Assert.Contains("../images/down.jpeg", files);
+            using (HttpClient client = new HttpClient())
+            {
+                foreach (string file in files)
+                {
+                    Assert.Equal(HttpStatusCode.OK, client.GetAsync(new Uri(new Uri(Browser.BaseUrl + Browser.MainPage), file)).Result.StatusCode);
+                }
+            }
         }
 
         [Fact]
