@@ -143,7 +143,7 @@
                     </td>
                     <td>
                         <asp:Button ID="btn_interviewer" Text="Select Interviewer"
-                            Style="font-weight: bold; margin-left: 600px; font-family: book antiqua;
+                            Style="font-weight: bold; margin-left: 0px; font-family: book antiqua;
                                 font-size: medium; background-color: #6699ee; border-radius: 6px;"
                             runat="server" OnClick="btn_interviewer_OnClick" />
                     </td>
