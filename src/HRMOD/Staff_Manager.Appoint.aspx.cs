@@ -830,7 +830,7 @@ function myFunction(box) { return true; }
     private static string[] Ticked(FpSpread grid, int first)
     {
         SheetView sheet = grid.Sheets[0];
-        return Enumerable.Range(first, Math.Max(0, sheet.RowCount - first)).Where(r => (bool)sheet.Cells[r, 1].Value)
+        return Enumerable.Range(first, Math.Max(0, sheet.RowCount - first)).Where(r => (sheet.Cells[r, 1].Value as bool?) == true)
             .Select(r => Convert.ToString(sheet.Cells[r, 0].Tag)).ToArray();
     }
 }

@@ -151,7 +151,7 @@ function onvenchange() { hideAll('_lbl_alertc'); }
     private string[] ChosenApplicants()
     {
         SheetView sheet = Fpspread18.Sheets[0];
-        return Enumerable.Range(0, sheet.RowCount).Where(r => (bool)sheet.Cells[r, sheet.ColumnCount - 2].Value)
+        return Enumerable.Range(0, sheet.RowCount).Where(r => (sheet.Cells[r, sheet.ColumnCount - 2].Value as bool?) == true)
             .Select(r => (string)sheet.Cells[r, 0].Tag).ToArray();
     }
 
