@@ -725,7 +725,7 @@ function myFunction(box) { return true; }
     protected void Fpspread22_Command(object sender, SpreadCommandEventArgs e)
     {
         SheetView sheet = Fpspread22.Sheets[0];
-        if (e.CommandName == "CheckBox" && ((System.Drawing.Point)e.CommandArgument).Y == 0)
+        if (e.CommandName == "CheckBox" && ((System.Drawing.Point)e.CommandArgument).X == 0)
         {
             for (int r = 1; r < sheet.RowCount; r++)
             {

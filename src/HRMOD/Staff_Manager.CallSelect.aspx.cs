@@ -171,7 +171,7 @@ function onvenchange() { hideAll('_lbl_alertc'); }
     {
         if (e.CommandName == "View")
         {
-            OpenCall((string)Fpspread18.Sheets[0].Cells[((Point)e.CommandArgument).Y, 0].Tag);
+            OpenCall((string)Fpspread18.Sheets[0].Cells[((Point)e.CommandArgument).X, 0].Tag);
             return;
         }
         // A row ticked: the entry is for new calls again.
@@ -487,7 +487,7 @@ function onvenchange() { hideAll('_lbl_alertc'); }
 
     protected void Fpspread19_Command(object sender, SpreadCommandEventArgs e)
     {
-        PickCandidate((string)Fpspread19.Sheets[0].Cells[((Point)e.CommandArgument).Y, 0].Tag);
+        PickCandidate((string)Fpspread19.Sheets[0].Cells[((Point)e.CommandArgument).X, 0].Tag);
     }
 
     /// <summary>Opens the entry for an applicant: its stored result (then Update) or an empty one (then Save), and its interview details.</summary>

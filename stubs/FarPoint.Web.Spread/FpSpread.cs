@@ -19,7 +19,7 @@ namespace FarPoint.Web.Spread
 
     public class SpreadCommandEventArgs : EventArgs
     {
-        // A System.Drawing.Point: X = column, Y = row of the cell.
+        // A System.Drawing.Point: X = row, Y = column of the cell.
         public object CommandArgument { get; set; }
         // "CellClick" for a cell click, the ButtonCellType's CommandName for a button, "CheckBox" / "ComboBox" for those cells.
         public string CommandName { get; set; }
@@ -136,7 +136,7 @@ namespace FarPoint.Web.Spread
                 || row < 0 || row >= s.RowCount || col < 0 || col >= s.ColumnCount) return;
             s.ActiveRow = row;
             s.ActiveColumn = col;
-            var e = new SpreadCommandEventArgs { CommandArgument = new Point(col, row), SheetView = s, CommandSource = this };
+            var e = new SpreadCommandEventArgs { CommandArgument = new Point(row, col), SheetView = s, CommandSource = this };
             switch (eventArgument[0])
             {
                 case 'c': e.CommandName = "CellClick"; OnCellClick(e); break;
