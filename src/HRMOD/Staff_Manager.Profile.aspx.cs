@@ -1295,10 +1295,13 @@ public partial class Staff_Manager
 
     private void SaveCertificates(long applId)
     {
+        DataTable table = Rows(Certificates);
+        List<Tuple<string, string, byte[]>> files = table.Rows.Cast<DataRow>().Select(r => CertificateFiles[(string)r["FileKey"]]).ToList();
         d2.Execute("DELETE FROM applicant_certificate WHERE appl_id = @p0", applId);
-        foreach (DataRow row in Rows(Certificates).Rows)
+        int i = 0;
+        foreach (DataRow row in table.Rows)
         {
-            Tuple<string, string, byte[]> file = CertificateFiles[(string)row["FileKey"]];
+            Tuple<string, string, byte[]> file = files[i++];
             d2.Execute("INSERT INTO applicant_certificate (appl_id, cert_name, cert_no, file_name, content_type, file_data) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                 applId, row["CertificateName"], row["CertificateNumber"], file.Item1, file.Item2, file.Item3);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -114,6 +115,13 @@ namespace StaffManager.Tests
             page.Upload("btnothercertupload", "FileUploadother", "net result.pdf", "application/pdf", content).Click("btnotherssave");
             Assert.Contains("NET", page.Text("grdothers"));
             page.Click("btn_save");
+            Assert.Equal(content, f.Scalar("file_data", "applicant_certificate"));
+
+            // Opened again in a second tab of the session, then saved from the first: the stored file is not lost.
+            Dictionary<string, string> firstTab = new Dictionary<string, string>(page.PostBack("Fpspread4", "c:0,1").Fields);
+            page.Open().Set("ddlcollege", f.College.ToString()).PostBack("ddlcollege").PostBack("Fpspread4", "c:0,1").Fields.Clear();
+            firstTab.ToList().ForEach(field => page.Fields.Add(field.Key, field.Value));
+            Record.Exception(() => page.Click("btn_save"));
             Assert.Equal(content, f.Scalar("file_data", "applicant_certificate"));
 
             page.PostBack("Fpspread4", "c:0,1").PostBack("grdothers$ctl02$lbl_Sig_No");
