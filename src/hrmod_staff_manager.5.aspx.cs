@@ -185,9 +185,9 @@ namespace ASP
             txt_date = textBox;
             textBox.ApplyStyleSheetSkin(this);
             textBox.ID = "txt_date";
-            // The box is disabled, so the user cannot type a date and can only pick one from the
-            // calendar popup. Browsers do not include disabled inputs in the posted form data.
-            textBox.Enabled = false;
+            // The box is read-only in the browser, so the user cannot type a date and can only pick
+            // one from the calendar popup. The attribute is set directly so the value still posts.
+            textBox.Attributes["readonly"] = "readonly";
             textBox.CssClass = "textbox txtheight2";
             textBox.Font.Bold = true;
             textBox.Font.Names = new string[] { "Book Antiqua" };
