@@ -18,12 +18,12 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control342(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Eval resolves against the current grid row, not against Container; the Container
             // local goes unused. A null or DBNull Degree_code gives an empty label, because
             // Convert.ToString of null yields an empty string.
-            t.Text = Convert.ToString(this.Eval("Degree_code"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Degree_code"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -101,11 +101,11 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control346(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Shows the Specialization text. It binds the same way as the Degree label, so a
             // missing column throws and a null value shows as empty.
-            t.Text = Convert.ToString(this.Eval("Specialization"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Specialization"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -131,12 +131,12 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control347(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // The specialization code is bound into a hidden label. Visible=false controls are not
             // rendered, but their Text still binds and stays reachable server-side, for example
             // from the row handlers.
-            t.Text = Convert.ToString(this.Eval("Specialization_code"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Specialization_code"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -201,11 +201,11 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control351(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // The field name "Year Of Passing" has spaces, so the row source must expose a column
             // with exactly this name, spaces included; Eval throws when the column is missing.
-            t.Text = Convert.ToString(this.Eval("Year Of Passing"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Year Of Passing"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -265,10 +265,10 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control355(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Shows the University name. An empty string appears when the value is null.
-            t.Text = Convert.ToString(this.Eval("University"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("University"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -293,11 +293,11 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control356(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // The university code is kept in a hidden label so server-side code can read the key
             // for the row. The University label beside it carries only the display name.
-            t.Text = Convert.ToString(this.Eval("University_code"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("University_code"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -362,10 +362,10 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control360(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Shows the Institution name. An empty string appears when the value is null.
-            t.Text = Convert.ToString(this.Eval("Institution"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Institution"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -390,11 +390,11 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control361(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // The institution code goes into a hidden label, which pairs the visible Institution
             // name with its key.
-            t.Text = Convert.ToString(this.Eval("Institution_code"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Institution_code"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -459,11 +459,11 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control365(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // The percentage is formatted with CurrentCulture, so the decimal separator follows
             // the request culture. For example, 72.5 can render as "72,5".
-            t.Text = Convert.ToString(this.Eval("Percentage"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Percentage"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -523,10 +523,10 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control369(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Shows Grade as text. It uses the same null-to-empty rule as the other labels.
-            t.Text = Convert.ToString(this.Eval("Grade"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Grade"), CultureInfo.CurrentCulture);
         }
         
         #endregion
@@ -586,10 +586,10 @@ namespace ASP {
         #region DataBinding
         
         public void __DataBinding__control373(object sender, System.EventArgs e) {
-            Label t = ((Label)(sender));
-            IDataItemContainer Container = ((IDataItemContainer)(t.BindingContainer));
+            Label label = ((Label)(sender));
+            IDataItemContainer Container = ((IDataItemContainer)(label.BindingContainer));
             // Shows Class as text. It uses the same null-to-empty rule as the other labels.
-            t.Text = Convert.ToString(this.Eval("Class"), CultureInfo.CurrentCulture);
+            label.Text = Convert.ToString(this.Eval("Class"), CultureInfo.CurrentCulture);
         }
         
         #endregion
