@@ -1295,15 +1295,12 @@ public partial class Staff_Manager
 
     private void SaveCertificates(long applId)
     {
-        DataTable table = Rows(Certificates);
-        List<Tuple<string, string, byte[]>> files = table.Rows.Cast<DataRow>().Select(r => CertificateFiles[(string)r["FileKey"]]).ToList();
+        var certificates = Rows(Certificates).Rows.Cast<DataRow>().Select(row => new { row, file = CertificateFiles[(string)row["FileKey"]] }).ToList();
         d2.Execute("DELETE FROM applicant_certificate WHERE appl_id = @p0", applId);
-        int i = 0;
-        foreach (DataRow row in table.Rows)
+        foreach (var certificate in certificates)
         {
-            Tuple<string, string, byte[]> file = files[i++];
             d2.Execute("INSERT INTO applicant_certificate (appl_id, cert_name, cert_no, file_name, content_type, file_data) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
-                applId, row["CertificateName"], row["CertificateNumber"], file.Item1, file.Item2, file.Item3);
+                applId, certificate.row["CertificateName"], certificate.row["CertificateNumber"], certificate.file.Item1, certificate.file.Item2, certificate.file.Item3);
         }
     }
 
